@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.Serialization;
+using System.Drawing.Design;
+
+
+namespace Dalvafen.FormDesigner
+{
+    [Serializable]
+    public class ExToolBoxItem : ToolboxItem
+    {
+        public ExToolBoxItem() {}
+
+        public ExToolBoxItem(Type type) : base(type)
+        {
+            DisplayName = "DALVAFEN FD4.net xFormatText";
+        }
+
+
+        public ExToolBoxItem(SerializationInfo info, StreamingContext context)
+        {
+            Deserialize(info, context);
+        }
+
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel.Design;
+using System.Drawing.Design;
+using System.Runtime.Serialization;
+
+namespace Dalvafen.FormDesigner
+{
+
+  [Serializable]
+  public class ExToolBoxItem : ToolboxItem
+  {
+    public ExToolBoxItem()
+    {}
+
+    public ExToolBoxItem(Type type): base(type)
+    {
+      DisplayName = "DALVAFEN FD4.net xNumericText";
+    }
+
+    public ExToolBoxItem(SerializationInfo info, StreamingContext context)
+    {
+      Deserialize(info, context);
+    }
+  }
+}

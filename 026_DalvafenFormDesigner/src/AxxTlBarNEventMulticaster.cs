@@ -1,0 +1,12 @@
+namespace Dalvafen.FormDesigner
+{
+	class AxxTlBarNEventMulticaster : xTlBarNLib._DxTlBarEvents
+	{
+        AxxTlBarN parent;
+
+        public AxxTlBarNEventMulticaster(AxxTlBarN parent)
+        {
+            this.parent = parent;
+        }
+	}
+}

@@ -1,0 +1,9 @@
+namespace xOptionNLib
+{
+	public enum AlignmentH
+	{
+		fdah_Left,
+		fdah_Right,
+		fdah_Center
+	}
+}

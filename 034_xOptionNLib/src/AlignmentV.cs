@@ -1,0 +1,9 @@
+namespace xOptionNLib
+{
+	public enum AlignmentV
+	{
+		fdav_Top,
+		fdav_Middle,
+		fdav_Bottom
+	}
+}

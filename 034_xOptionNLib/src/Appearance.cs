@@ -1,0 +1,8 @@
+namespace xOptionNLib
+{
+	public enum Appearance
+	{
+		fdap_Flat,
+		fdap_3D
+	}
+}

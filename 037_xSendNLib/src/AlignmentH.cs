@@ -1,0 +1,9 @@
+namespace xSendNLib
+{
+	public enum AlignmentH
+	{
+		fdah_Left,
+		fdah_Right,
+		fdah_Center,
+	}
+}

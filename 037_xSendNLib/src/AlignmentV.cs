@@ -1,0 +1,9 @@
+namespace xSendNLib
+{
+	public enum AlignmentV
+	{
+		fdav_Top,
+		fdav_Middle,
+		fdav_Bottom,
+	}
+}

@@ -1,0 +1,9 @@
+namespace xSendNLib
+{
+	public enum CaptionDirection
+	{
+		fdcd_Lateral,
+		fdcd_Vertical,
+		fdcd_VerticalFont,
+	}
+}

@@ -1,0 +1,12 @@
+namespace xSendNLib
+{
+	public enum FocusBorder
+	{
+		fdfb_None,
+		fdfb_Normal,
+		fdfb_ThinSolid,
+		fdfb_BoldSolid,
+		fdfb_ThinDash,
+		fdfb_BoldDash,
+	}
+}

@@ -1,0 +1,8 @@
+namespace xSendNLib
+{
+	public enum LostFocusAtArrow
+	{
+		fdlf_On,
+		fdlf_Off,
+	}
+}

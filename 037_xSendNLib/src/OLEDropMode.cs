@@ -1,0 +1,8 @@
+namespace xSendNLib
+{
+	public enum OLEDropMode
+	{
+		fdodrop_None,
+		fdodrop_Manual,
+	}
+}

@@ -1,0 +1,7 @@
+namespace xMaskNLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DxMaskEvents_MenuClickedEventHandler(short MenuID);
+}

@@ -1,0 +1,156 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace xClndrNLib
+{
+public enum BorderStyle
+{
+    fdbs_None = 0,
+    fdbs_ThinSolid = 1,
+    fdbs_BoldSolid = 2,
+    fdbs_DoubleSolid = 3,
+    fdbs_ShallowConcave = 4,
+    fdbs_DeepConcave = 5,
+    fdbs_DoubleConcave = 6,
+    fdbs_LowConvex = 7,
+    fdbs_HighConvex = 8,
+    fdbs_DoubleConvex = 9,
+    fdbs_ThinConcave = 10,
+    fdbs_BoldConcave = 11,
+    fdbs_ThinConvex = 12,
+    fdbs_BoldConvex = 13,
+}
+public enum CaptionAlignmentH
+{
+    fdcah_Left = 0,
+    fdcah_Right = 1,
+    fdcah_Center = 2,
+    fdcah_Justify = 3,
+}
+public enum CaptionAlignmentV
+{
+    fdcav_Top = 0,
+    fdcav_Middle = 1,
+    fdcav_Bottom = 2,
+    fdcav_Justify = 3,
+}
+public enum CaptionDirection
+{
+    fdcd_Lateral = 0,
+    fdcd_Vertical = 1,
+    fdcd_VerticalFont = 2,
+}
+public enum CaptionFocusBorder
+{
+    fdcfb_None = 0,
+    fdcfb_Normal = 1,
+    fdcfb_ThinSolid = 2,
+    fdcfb_BoldSolid = 3,
+    fdcfb_ThinDash = 4,
+    fdcfb_BoldDash = 5,
+    fdcfb_ShallowConcave = 6,
+    fdcfb_DeepConcave = 7,
+}
+public enum CaptionPosition
+{
+    fdcp_Left = 0,
+    fdcp_Right = 1,
+    fdcp_Top = 2,
+    fdcp_Bottom = 3,
+}
+public enum FocusBorder
+{
+    fdfb_None = 0,
+    fdfb_Normal = 1,
+    fdfb_ThinSolid = 2,
+    fdfb_BoldSolid = 3,
+    fdfb_ThinDash = 4,
+    fdfb_BoldDash = 5,
+}
+public enum FocusBorderMode
+{
+    fdcfbm_CursorPosition = 0,
+    fdcfbm_ControlFrame = 1,
+}
+public enum Font3D
+{
+    fdf3d_None = 0,
+    fdf3d_Convex = 1,
+    fdf3d_ConvexWithShadow = 2,
+    fdf3d_Concave = 3,
+    fdf3d_ConcaveWithShadow = 4,
+    fdf3d_WithShadow = 5,
+    fdf3d_WithEdge = 6,
+}
+public enum LostFocusAtArrow
+{
+    fdlf_On = 0,
+    fdlf_Off = 1,
+    fdlf_BothEnds = 2,
+}
+public enum LostFocusCause
+{
+    fdlfc_Normal = 0,
+    fdlfc_LeftArrow = 1,
+    fdlfc_RightArrow = 2,
+    fdlfc_UpArrow = 3,
+    fdlfc_DownArrow = 4,
+    fdlfc_Enter = 5,
+    fdlfc_Finish = 6,
+}
+public enum MousePointer
+{
+    fdmp_Default = 0,
+    fdmp_Arrow = 1,
+    fdmp_Cross = 2,
+    fdmp_IBeam = 3,
+    fdmp_Icon = 4,
+    fdmp_SizeAll = 5,
+    fdmp_SizeNESW = 6,
+    fdmp_SizeNS = 7,
+    fdmp_SizeNWES = 8,
+    fdmp_SizeWE = 9,
+    fdmp_UpArrow = 10,
+    fdmp_WaitCursor = 11,
+    fdmp_No = 12,
+    fdmp_AppStarting = 13,
+    fdmp_Help = 14,
+    fdmp_Size8 = 15,
+    fdmp_Custom = 99,
+}
+public enum OLEDragMode
+{
+    fdodrag_Manual = 0,
+    fdodrag_Auto = 1,
+}
+public enum OLEDropMode
+{
+    fdodrop_None = 0,
+    fdodrop_Manual = 1,
+}
+public enum PriorMode
+{
+    fdpm_Holiday = 0,
+    fdpm_SpecialDay = 1,
+}
+public enum TitleStyle
+{
+    fdts_None = 0,
+    fdts_YYYYx_MonthLabel = 1,
+    fdts_YYYYx__MonthLabel = 2,
+    fdts__yyyyX_MonthLabel = 3,
+    fdts__yyyyX__MonthLabel = 4,
+    fdts__yyyy_MonthLabel = 5,
+    fdts__yyyy__MonthLabel = 6,
+    fdts__MonthLabel = 7,
+}
+public enum Week
+{
+    fdw_Sunday = 1,
+    fdw_Monday = 2,
+    fdw_Tuesday = 3,
+    fdw_Wednesday = 4,
+    fdw_Thursday = 5,
+    fdw_Friday = 6,
+    fdw_Saturday = 7,
+}
+}

@@ -1,0 +1,11 @@
+namespace xAcLblNLib {
+
+
+public enum OLEDropMode {
+	fdodrop_None = 0,
+	fdodrop_Manual = 1
+}
+
+
+
+}

@@ -1,0 +1,8 @@
+namespace xCalcNLib
+{
+	public enum LostFocusAtArrow
+	{
+		fdlf_On = 0,
+		fdlf_Off = 1
+	}
+}

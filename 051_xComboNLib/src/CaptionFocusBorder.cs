@@ -1,0 +1,27 @@
+/*
+ * Names the caption focus border codes. Codes 0 to 5 match FocusBorder in both name and number,
+ * and 6 and 7 add two concave styles.
+ */
+namespace xComboNLib {
+    /// <summary>
+    ///Enumeration xComboNLib.CaptionFocusBorder
+    ///</summary>
+    public enum CaptionFocusBorder {
+        
+        fdcfb_None = 0,
+        
+        fdcfb_Normal = 1,
+        
+        fdcfb_ThinSolid = 2,
+        
+        fdcfb_BoldSolid = 3,
+        
+        fdcfb_ThinDash = 4,
+        
+        fdcfb_BoldDash = 5,
+        
+        fdcfb_ShallowConcave = 6,
+        
+        fdcfb_DeepConcave = 7,
+    }
+}

@@ -1,0 +1,9 @@
+namespace yDateNLib
+{
+    public enum AlignmentH
+    {
+        fdah_Left,
+        fdah_Right,
+        fdah_Center
+    }
+}

@@ -1,0 +1,9 @@
+namespace yDateNLib
+{
+    public enum AlignmentV
+    {
+        fdav_Top,
+        fdav_Middle,
+        fdav_Bottom
+    }
+}

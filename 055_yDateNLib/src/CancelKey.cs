@@ -1,0 +1,8 @@
+namespace yDateNLib
+{
+    public enum CancelKey
+    {
+        fdcck_None,
+        fdcck_ESC
+    }
+}

@@ -1,0 +1,10 @@
+namespace yDateNLib
+{
+    public enum CaptionAlignmentH
+    {
+        fdcah_Left,
+        fdcah_Right,
+        fdcah_Center,
+        fdcah_Justify
+    }
+}

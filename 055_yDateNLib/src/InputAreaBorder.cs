@@ -1,0 +1,9 @@
+namespace yDateNLib
+{
+    public enum InputAreaBorder
+    {
+        fdipab_None,
+        fdipab_2D,
+        fdipab_3D
+    }
+}

@@ -1,0 +1,8 @@
+namespace yDateNLib
+{
+    public enum OLEDragMode
+    {
+        fdodrag_Manual,
+        fdodrag_Auto
+    }
+}

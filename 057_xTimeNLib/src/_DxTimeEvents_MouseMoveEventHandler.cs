@@ -1,0 +1,11 @@
+namespace xTimeNLib {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    ///Represents the method that will handle the MouseMove event of a _DxTimeEvents object.
+    ///</summary>
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DxTimeEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+}
