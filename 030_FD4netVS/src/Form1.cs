@@ -192,6 +192,20 @@ namespace FD4netVS
 			CheckDeleteAndExecuteBtn();
 		}
 
+		private void btnExecute_Click(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			convCount = 0;
+			waitDlg.ShowDialog(this);
+			Interaction.MsgBox(Convert.ToString(convCount) + " 箇所を変換しました。", MsgBoxStyle.Information);
+		}
+
+		private void lstFiles_KeyDown(System.Object eventSender, KeyEventArgs eventArgs)
+		{
+			if (eventArgs.KeyCode == Keys.Delete) {
+				btnDelete_Click(eventSender, eventArgs);
+			}
+		}
+
 		private void Form1_Load(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			// -1000 is returned when no position was saved. Only Left is tested, so a missing

@@ -1,0 +1,43 @@
+/*
+ * The wait dialog that Form1 shows modally while it converts. When shown, it runs
+ * mainForm.ConvFile over every entry of mainForm.lstFiles, then closes itself.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace FD4netVS
+{
+	internal class cnvWaitDlg : System.Windows.Forms.Form
+	{
+		public Form1 mainForm;
+		private System.Windows.Forms.Label lblMessage;
+
+		public cnvWaitDlg() : base()
+		{
+			lblMessage = new System.Windows.Forms.Label();
+			lblMessage.Location = new System.Drawing.Point(16, 24);
+			lblMessage.Size = new System.Drawing.Size(233, 17);
+			lblMessage.Text = "ファイルを変換しています。しばらくお待ちください。";
+			Controls.Add(lblMessage);
+			ClientSize = new System.Drawing.Size(265, 65);
+			Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			ControlBox = false;
+			ShowInTaskbar = false;
+			StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			Text = "変換中";
+			base.Shown += cnvWaitDlg_Shown;
+		}
+
+		private void cnvWaitDlg_Shown(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			Refresh();
+			for (int index = 0; index < mainForm.lstFiles.Items.Count; index++) {
+				string fileName = Convert.ToString(mainForm.lstFiles.Items[index]);
+				mainForm.ConvFile(ref fileName);
+			}
+			Close();
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace FormDesigner.Tests
+{
+    // One case a control for ControlEventTests: the wrapper class, and the interop sink helper class.
+    public static class ControlCases
+    {
+        public static readonly object[][] Controls =
+        {
+        };
+    }
+}
