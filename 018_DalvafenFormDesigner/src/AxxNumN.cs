@@ -17,7 +17,7 @@ namespace Dalvafen.FormDesigner
     [System.Windows.Forms.AxHost.ClsidAttribute("{3c938670-0adc-4abd-94b8-be648ec2c95c}")]
     public class AxxNumN : AxHost
     {
-        private xNumNLib.INumDual ocx;
+        private xNumNLib._DxNum ocx;
         
         private AxxNumNEventMulticaster eventMulticaster;
         
@@ -2831,7 +2831,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.set_MenuCaption(index, pVal);
+            ocx[index] = pVal;
         }
         
         public virtual string get_MenuCaption(short index)
@@ -2840,7 +2840,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.get_MenuCaption(index);
+            return ocx[index];
         }
         
         public virtual void OLEDrag()
@@ -2915,7 +2915,7 @@ namespace Dalvafen.FormDesigner
         {
             try
             {
-                this.ocx = ((xNumNLib.INumDual)(this.GetOcx()));
+                this.ocx = ((xNumNLib._DxNum)(this.GetOcx()));
             }
             catch (System.Exception)
             {

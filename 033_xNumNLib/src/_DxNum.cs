@@ -52,6 +52,13 @@ namespace xNumNLib {
             set;
         }
         
+        [DispId(-515)]
+        int hWnd {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(-515)]
+            get;
+        }
+        
         [DispId(27)]
         BorderStyle BorderStyle {
             [MethodImpl(MethodImplOptions.InternalCall)]

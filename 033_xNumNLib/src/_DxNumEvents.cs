@@ -69,6 +69,66 @@ namespace xNumNLib
         void OLEStartDrag([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int allowedeffects);
     }
 
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_ChangeValueEventHandler();
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_ClickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_DblClickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_KeyPressEventHandler(ref short KeyAscii);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_ErrorXEventHandler(short ErrCode);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_SpinDownEventHandler();
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_SpinUpEventHandler();
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_BeforePopupEventHandler(ref bool Cancel);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_MenuClickedEventHandler(short MenuID);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_FocusMoveEventHandler(ref bool Cancel);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_OLECompleteDragEventHandler(int Effect);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_OLEDragDropEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_OLEDragOverEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DxNumEvents_OLEStartDragEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int allowedeffects);
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed partial class _DxNumEvents_SinkHelper : _DxNumEvents
     {

@@ -1213,10 +1213,10 @@ namespace xNumNLib
 		}
 
 		/// <summary>
-		/// Calls this class's Finalize method, then GC.SuppressFinalize so the garbage collector
-		/// does not also finalize the object later.
+		/// Runs the finalizer's cleanup, then GC.SuppressFinalize so the garbage collector does not
+		/// also finalize the object later.
 		/// </summary>
-		public void Dispose() { Finalize(); GC.SuppressFinalize(this); }
+		public void Dispose() { Cleanup(); GC.SuppressFinalize(this); }
 
 	}
 }
