@@ -16,7 +16,7 @@ namespace Dalvafen.FormDesigner
     [DesignTimeVisible(true)]
     public class AxxLabelN : AxHost
     {
-        private ILabelDual ocx = null;
+        private _DxLabel ocx = null;
         private AxxLabelNEventMulticaster eventMulticaster = null;
         private ConnectionPointCookie cookie = null;
 
@@ -930,7 +930,7 @@ namespace Dalvafen.FormDesigner
         {
             try
             {
-                this.ocx = ((ILabelDual)(this.GetOcx()));
+                this.ocx = ((_DxLabel)(this.GetOcx()));
             }
             catch (Exception)
             {
@@ -1007,12 +1007,12 @@ namespace Dalvafen.FormDesigner
         /// <summary>
         ///Represents the BTN property
         ///</summary>
-        private ushort m_Btn;
+        private short m_Btn;
 
         /// <summary>
         ///Represents the Shift property
         ///</summary>
-        private ushort m_Shift;
+        private short m_Shift;
 
         /// <summary>
         ///Represents the X property
@@ -1024,7 +1024,7 @@ namespace Dalvafen.FormDesigner
         ///</summary>
         private int m_Y;
 
-        public _DxLabelEvents_MouseUpEvent(System.UInt16 btn, System.UInt16 shift, System.Int32 X, System.Int32 Y)
+        public _DxLabelEvents_MouseUpEvent(System.Int16 btn, System.Int16 shift, System.Int32 X, System.Int32 Y)
         {
             this.m_Btn = btn;
             this.m_Shift = shift;
@@ -1032,7 +1032,7 @@ namespace Dalvafen.FormDesigner
             this.m_Y = Y;
         }
 
-        public System.UInt16 Btn
+        public System.Int16 Btn
         {
             get
             {
@@ -1044,7 +1044,7 @@ namespace Dalvafen.FormDesigner
             }
         }
 
-        public System.UInt16 Shift
+        public System.Int16 Shift
         {
             get
             {
@@ -1092,12 +1092,12 @@ namespace Dalvafen.FormDesigner
         /// <summary>
         ///Represents the BTN property
         ///</summary>
-        private ushort m_Btn;
+        private short m_Btn;
 
         /// <summary>
         ///Represents the Shift property
         ///</summary>
-        private ushort m_Shift;
+        private short m_Shift;
 
         /// <summary>
         ///Represents the X property
@@ -1109,7 +1109,7 @@ namespace Dalvafen.FormDesigner
         ///</summary>
         private int m_Y;
 
-        public _DxLabelEvents_MouseMoveEvent(System.UInt16 btn, System.UInt16 shift, System.Int32 X, System.Int32 Y)
+        public _DxLabelEvents_MouseMoveEvent(System.Int16 btn, System.Int16 shift, System.Int32 X, System.Int32 Y)
         {
             this.m_Btn = btn;
             this.m_Shift = shift;
@@ -1117,7 +1117,7 @@ namespace Dalvafen.FormDesigner
             this.m_Y = Y;
         }
 
-        public System.UInt16 Btn
+        public System.Int16 Btn
         {
             get
             {
@@ -1129,7 +1129,7 @@ namespace Dalvafen.FormDesigner
             }
         }
 
-        public System.UInt16 Shift
+        public System.Int16 Shift
         {
             get
             {
@@ -1177,12 +1177,12 @@ namespace Dalvafen.FormDesigner
         /// <summary>
         ///Represents the BTN property
         ///</summary>
-        private ushort m_Btn;
+        private short m_Btn;
 
         /// <summary>
         ///Represents the Shift property
         ///</summary>
-        private ushort m_Shift;
+        private short m_Shift;
 
         /// <summary>
         ///Represents the X property
@@ -1194,7 +1194,7 @@ namespace Dalvafen.FormDesigner
         ///</summary>
         private int m_Y;
 
-        public _DxLabelEvents_MouseDownEvent(System.UInt16 btn, System.UInt16 shift, System.Int32 X, System.Int32 Y)
+        public _DxLabelEvents_MouseDownEvent(System.Int16 btn, System.Int16 shift, System.Int32 X, System.Int32 Y)
         {
             this.m_Btn = btn;
             this.m_Shift = shift;
@@ -1202,7 +1202,7 @@ namespace Dalvafen.FormDesigner
             this.m_Y = Y;
         }
 
-        public System.UInt16 Btn
+        public System.Int16 Btn
         {
             get
             {
@@ -1214,7 +1214,7 @@ namespace Dalvafen.FormDesigner
             }
         }
 
-        public System.UInt16 Shift
+        public System.Int16 Shift
         {
             get
             {

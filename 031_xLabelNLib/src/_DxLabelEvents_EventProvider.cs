@@ -311,11 +311,11 @@ namespace xLabelNLib {
       m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;
     }
     /// <summary>
-    /// Runs the Finalize logic directly, then tells the garbage collector not to run the finalizer
-    /// again for this object.
+    /// Runs the finalizer's cleanup directly, then tells the garbage collector not to run the
+    /// finalizer for this object.
     /// </summary>
     public void Dispose() {
-      Finalize();
+      Cleanup();
       GC.SuppressFinalize(this);
     }
   }

@@ -74,6 +74,17 @@ namespace xLabelNLib
         }
         
         /// <summary>
+        /// Property hWnd 
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-515)]
+        int hWnd
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(-515)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
         /// Property ForeColor 
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-513)]
@@ -536,42 +547,50 @@ namespace xLabelNLib
     /// Event _DxLabelEvents_ClickEventHandler 
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _DxLabelEvents_ClickEventHandler();
     
     /// <summary>
     /// Event _DxLabelEvents_DblClickEventHandler 
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _DxLabelEvents_DblClickEventHandler();
     
     /// <summary>
     /// Event _DxLabelEvents_ChangeCaptionEventHandler 
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _DxLabelEvents_ChangeCaptionEventHandler();
     
     /// <summary>
     /// Event _DxLabelEvents_MouseDownEventHandler 
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _DxLabelEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     /// <summary>
     /// Event _DxLabelEvents_MouseMoveEventHandler 
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _DxLabelEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     /// <summary>
     /// Event _DxLabelEvents_MouseUpEventHandler 
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _DxLabelEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    /// <summary>
+    /// Interface _DxLabelEvents_Event 
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DxLabelEvents), typeof(_DxLabelEvents_EventProvider))]
+    public interface _DxLabelEvents_Event
+    {
+        event _DxLabelEvents_ClickEventHandler Click;
+        event _DxLabelEvents_DblClickEventHandler DblClick;
+        event _DxLabelEvents_ChangeCaptionEventHandler ChangeCaption;
+        event _DxLabelEvents_MouseDownEventHandler MouseDown;
+        event _DxLabelEvents_MouseMoveEventHandler MouseMove;
+        event _DxLabelEvents_MouseUpEventHandler MouseUp;
+    }
 }
 #pragma warning restore CS1591
