@@ -609,7 +609,7 @@ namespace Sample2
                      }
                      else
                      {
-                         ie = ie + 2;
+                         ie = ie + 1;
                          id = ib.IndexOf("\"", ie);
                          ic = 2 + "";
                      }
