@@ -21,7 +21,7 @@ namespace Dalvafen.FormDesigner
 
 		public virtual void OLEDragDrop(xCmnObjsN.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
 		{
-			xAcLblNLib._DxAcLblEvents_OLEDragDropEvent e = new xAcLblNLib._DxAcLblEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+			_DxAcLblEvents_OLEDragDropEvent e = new _DxAcLblEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
 			parent.RaiseOnOLEDragDrop(parent, e);
 			// Values are copied back only after raising so that handler edits reach the control; a
 			// handler that sets effect to 0 makes the control receive 0.
@@ -35,7 +35,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLEDragOver(xCmnObjsN.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, short state)
 		{
 			// state is passed in but not copied back, since it is not a ref parameter.
-			xAcLblNLib._DxAcLblEvents_OLEDragOverEvent e = new xAcLblNLib._DxAcLblEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+			_DxAcLblEvents_OLEDragOverEvent e = new _DxAcLblEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
 			parent.RaiseOnOLEDragOver(parent, e);
 			effect = e.effect;
 			button = e.button;
@@ -46,7 +46,7 @@ namespace Dalvafen.FormDesigner
 
 		public virtual void OLEGiveFeedback(ref int effect, ref bool defaultcursors)
 		{
-			xAcLblNLib._DxAcLblEvents_OLEGiveFeedbackEvent e = new xAcLblNLib._DxAcLblEvents_OLEGiveFeedbackEvent(effect, defaultcursors);
+			_DxAcLblEvents_OLEGiveFeedbackEvent e = new _DxAcLblEvents_OLEGiveFeedbackEvent(effect, defaultcursors);
 			parent.RaiseOnOLEGiveFeedback(parent, e);
 			effect = e.effect;
 			defaultcursors = e.defaultcursors;
@@ -54,7 +54,7 @@ namespace Dalvafen.FormDesigner
 
 		public virtual void OLEStartDrag(xCmnObjsN.DataObject data, ref int allowedeffects)
 		{
-			xAcLblNLib._DxAcLblEvents_OLEStartDragEvent e = new xAcLblNLib._DxAcLblEvents_OLEStartDragEvent(data, allowedeffects);
+			_DxAcLblEvents_OLEStartDragEvent e = new _DxAcLblEvents_OLEStartDragEvent(data, allowedeffects);
 			parent.RaiseOnOLEStartDrag(parent, e);
 			// Only allowedeffects is ref, so it is the only value a handler can return to the
 			// control.
@@ -64,25 +64,25 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLECompleteDrag(int effect)
 		{
 			// effect is passed by value here, so handler changes to it do not reach the control.
-			xAcLblNLib._DxAcLblEvents_OLECompleteDragEvent e = new xAcLblNLib._DxAcLblEvents_OLECompleteDragEvent(effect);
+			_DxAcLblEvents_OLECompleteDragEvent e = new _DxAcLblEvents_OLECompleteDragEvent(effect);
 			parent.RaiseOnOLECompleteDrag(parent, e);
 		}
 
 		public virtual void MouseUp(short button, short shift, int x, int y)
 		{
-			xAcLblNLib._DxAcLblEvents_MouseUpEvent e = new xAcLblNLib._DxAcLblEvents_MouseUpEvent(button, shift, x, y);
+			_DxAcLblEvents_MouseUpEvent e = new _DxAcLblEvents_MouseUpEvent(button, shift, x, y);
 			parent.RaiseOnMouseUpEvent(parent, e);
 		}
 
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
-			xAcLblNLib._DxAcLblEvents_MouseMoveEvent e = new xAcLblNLib._DxAcLblEvents_MouseMoveEvent(button, shift, x, y);
+			_DxAcLblEvents_MouseMoveEvent e = new _DxAcLblEvents_MouseMoveEvent(button, shift, x, y);
 			parent.RaiseOnMouseMoveEvent(parent, e);
 		}
 
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
-			xAcLblNLib._DxAcLblEvents_MouseDownEvent e = new xAcLblNLib._DxAcLblEvents_MouseDownEvent(button, shift, x, y);
+			_DxAcLblEvents_MouseDownEvent e = new _DxAcLblEvents_MouseDownEvent(button, shift, x, y);
 			parent.RaiseOnMouseDownEvent(parent, e);
 		}
 

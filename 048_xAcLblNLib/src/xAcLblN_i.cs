@@ -11,118 +11,6 @@ using System;
 using System.Runtime.InteropServices;
 namespace xAcLblNLib
 {
-    #region _DxAcLblEvents_SinkHelper implementation
-    /// <summary>
-    /// Sink object passed to the connection point's Advise; the COM side calls these methods when
-    /// the control raises an event. Every helper the provider builds has exactly one delegate field
-    /// set, for the event it was added for, plus the cookie from its own Advise.
-    /// </summary>
-    internal sealed class _DxAcLblEvents_SinkHelper : _DxAcLblEvents
-    {
-        /// <summary>
-        /// Cookie returned by Advise for this helper alone; remove_ passes it to Unadvise so that
-        /// only this subscription is disconnected.
-        /// </summary>
-        public int m_dwCookie;
-        /// <summary>
-        /// One delegate field per event. The provider fills only the field for the event being
-        /// subscribed and leaves the rest null. The remove_ methods depend on those nulls to skip
-        /// helpers that were added for other events.
-        /// </summary>
-        public _DxAcLblEvents_OLEDragDropEventHandler m_OLEDragDropDelegate;
-        public _DxAcLblEvents_OLEDragOverEventHandler m_OLEDragOverDelegate;
-        public _DxAcLblEvents_OLEGiveFeedbackEventHandler m_OLEGiveFeedbackDelegate;
-        public _DxAcLblEvents_OLEStartDragEventHandler m_OLEStartDragDelegate;
-        public _DxAcLblEvents_OLECompleteDragEventHandler m_OLECompleteDragDelegate;
-        public _DxAcLblEvents_MouseUpEventHandler m_MouseUpDelegate;
-        public _DxAcLblEvents_MouseMoveEventHandler m_MouseMoveDelegate;
-        public _DxAcLblEvents_MouseDownEventHandler m_MouseDownDelegate;
-        public _DxAcLblEvents_EndActionEventHandler m_EndActionDelegate;
-        public _DxAcLblEvents_DblClickEventHandler m_DblClickDelegate;
-        public _DxAcLblEvents_ClickEventHandler m_ClickDelegate;
-        /// <summary>
-        /// All six arguments arrive by value, so the delegate's ref parameters point at this
-        /// method's locals. Anything the handler writes to them is discarded when the method
-        /// returns.
-        /// </summary>
-        public void OLEDragDrop(IntPtr Data, int Effect, int Button, int Shift, int x, int y)
-        {
-            m_OLEDragDropDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y);
-        }
-        /// <summary>
-        /// Effect and State come by ref from the caller, so values the handler writes to them flow
-        /// back to the control. Changes to Data, Button, Shift, x and y stay in locals.
-        /// </summary>
-        public void OLEDragOver(IntPtr Data, ref int Effect, int Button, int Shift, int x, int y, ref int State)
-        {
-            m_OLEDragOverDelegate(ref Data, ref Effect, ref Button, ref Shift, ref x, ref y, ref State);
-        }
-        /// <summary>
-        /// DefaultCursors is by ref, so the handler's choice reaches the control; Effect is only a
-        /// local copy here.
-        /// </summary>
-        public void OLEGiveFeedback(int Effect, ref bool DefaultCursors)
-        {
-            m_OLEGiveFeedbackDelegate(ref Effect, ref DefaultCursors);
-        }
-        /// <summary>
-        /// Both Data and AllowedEffects are by ref, so the handler can replace the data pointer and
-        /// change the allowed effects that the control then sees.
-        /// </summary>
-        public void OLEStartDrag(ref IntPtr Data, ref int AllowedEffects)
-        {
-            m_OLEStartDragDelegate(ref Data, ref AllowedEffects);
-        }
-        /// <summary>
-        /// Effect is a copy; the handler can read the final effect but cannot change what the
-        /// control holds.
-        /// </summary>
-        public void OLECompleteDrag(int Effect)
-        {
-            m_OLECompleteDragDelegate(ref Effect);
-        }
-        /// <summary>
-        /// All four arguments are copies, so the handler can read them but not pass values back;
-        /// MouseMove below behaves the same way.
-        /// </summary>
-        public void MouseUp(int Button, int Shift, int x, int y)
-        {
-            m_MouseUpDelegate(ref Button, ref Shift, ref x, ref y);
-        }
-        public void MouseMove(int Button, int Shift, int x, int y)
-        {
-            m_MouseMoveDelegate(ref Button, ref Shift, ref x, ref y);
-        }
-        /// <summary>
-        /// Unlike MouseUp and MouseMove, x and y come by ref here, so coordinates changed by the
-        /// handler reach the control. Button and Shift are still copies.
-        /// </summary>
-        public void MouseDown(int Button, int Shift, ref int x, ref int y)
-        {
-            m_MouseDownDelegate(ref Button, ref Shift, ref x, ref y);
-        }
-        /// <summary>
-        /// EndAction and DblClick carry no arguments and only invoke the stored delegate.
-        /// </summary>
-        public void EndAction()
-        {
-            m_EndActionDelegate();
-        }
-        public void DblClick()
-        {
-            m_DblClickDelegate();
-        }
-        /// <summary>
-        /// BtnPressed, shift, x and y are copies; edits made through the delegate's ref parameters
-        /// never leave this method.
-        /// </summary>
-        public void Click(int BtnPressed, int shift, int x, int y)
-        {
-            m_ClickDelegate(ref BtnPressed, ref shift, ref x, ref y);
-        }
-    }
-    #endregion
-
     #region _DxAcLblEvents_EventProvider implementation
     internal sealed partial class _DxAcLblEvents_EventProvider : _DxAcLblEvents_Event, IDisposable
     {
@@ -697,8 +585,8 @@ namespace xAcLblNLib
         /// </summary>
         public void Dispose()
         {
-            // call finalizer explicitly
-            this.Finalize();
+            // run the finalizer's cleanup explicitly
+            this.Cleanup();
             // don't let GC call finalizer
             GC.SuppressFinalize(this);
         }
