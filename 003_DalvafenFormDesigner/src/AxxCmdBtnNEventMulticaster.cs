@@ -1,13 +1,13 @@
 /*
  * Receives each callback of the embedded command-button's event interface and re-raises it on the
- * hosting CommandButtonControl, with that control as the sender. Every method follows the same
+ * hosting AxxCmdBtnN, with that control as the sender. Every method follows the same
  * path: copy the arguments into a matching event-args object, call the host's Raise method, then
  * copy any by-ref fields back from the args object. The caller therefore sees whatever the host's
  * handlers wrote. The only shared state is the host reference fixed at construction.
  */
 using System;
 using Microsoft.Win32;
-using CommandButtonLib;
+using xCBtnNLib;
 namespace Dalvafen.FormDesigner
 {
 	public class AxxCmdBtnNEventMulticaster : _DxCBtnEvents
@@ -16,13 +16,13 @@ namespace Dalvafen.FormDesigner
 		/// Host that receives every forwarded event and is also passed as its sender; it is
 		/// assigned once and never replaced.
 		/// </summary>
-		CommandButtonControl parent = null;
+		AxxCmdBtnN parent = null;
 
 		/// <summary>
 		/// The host must not be null: every callback dereferences it, so a null host would throw on
 		/// the first event.
 		/// </summary>
-		public AxxCmdBtnNEventMulticaster(CommandButtonControl parent)
+		public AxxCmdBtnNEventMulticaster(AxxCmdBtnN parent)
 		{
 			this.parent = parent;
 		}
@@ -56,7 +56,7 @@ namespace Dalvafen.FormDesigner
 		/// All five by-ref values are written back after the handlers run, so a handler may change
 		/// the drop effect or adjust the coordinates; data is passed by value and is not returned.
 		/// </summary>
-		public virtual void OLEDragDrop(CommonObjects.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
+		public virtual void OLEDragDrop(xCmnObjsN.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
 		{
 			_DxCBtnEvents_OLEDragDropEvent e = new _DxCBtnEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
 			parent.RaiseOnOLEDragDrop(this.parent, e);
@@ -71,7 +71,7 @@ namespace Dalvafen.FormDesigner
 		/// state goes only into the args object; unlike effect, button, shift, x and y it is not
 		/// copied back.
 		/// </summary>
-		public virtual void OLEDragOver(CommonObjects.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, short state)
+		public virtual void OLEDragOver(xCmnObjsN.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, short state)
 		{
 			_DxCBtnEvents_OLEDragOverEvent e = new _DxCBtnEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
 			parent.RaiseOnOLEDragOver(this.parent, e);
@@ -96,7 +96,7 @@ namespace Dalvafen.FormDesigner
 		/// <summary>
 		/// allowedeffects is written back, so a handler can narrow the effects a drag may use.
 		/// </summary>
-		public virtual void OLEStartDrag(CommonObjects.DataObject data, ref int allowedeffects)
+		public virtual void OLEStartDrag(xCmnObjsN.DataObject data, ref int allowedeffects)
 		{
 			_DxCBtnEvents_OLEStartDragEvent e = new _DxCBtnEvents_OLEStartDragEvent(data, allowedeffects);
 			parent.RaiseOnOLEStartDrag(this.parent, e);

@@ -42,6 +42,12 @@ namespace xCBtnNLib
             [DispId(-513)] set;
         }
 
+        [DispId(-515)]
+        int hWnd
+        {
+            [DispId(-515)] get;
+        }
+
         [DispId(1)]
         bool Show
         {

@@ -18,7 +18,7 @@ namespace xCBtnNLib
 	///	Wrapper class that fires events to sinks that subscribe to
 	///	the outgoing interface the ActiveX control exposes.
 	/// </summary>
-	internal sealed class _DxCBtnEvents_EventProvider : xCBtnNLib._DxCBtnEvents_Event, System.IDisposable 
+	internal sealed partial class _DxCBtnEvents_EventProvider : xCBtnNLib._DxCBtnEvents_Event, System.IDisposable 
 	{
 		/// <summary>
 		/// Set only by the constructor and kept for the provider's whole lifetime. Init asks it for
@@ -1760,13 +1760,13 @@ namespace xCBtnNLib
 		}
 
 		/// <summary>
-		/// Calls Finalize directly, then SuppressFinalize keeps the garbage collector from calling
-		/// the finalizer a second time for this instance.
+		/// Runs the finalizer's cleanup directly, then SuppressFinalize keeps the garbage collector
+		/// from calling the finalizer a second time for this instance.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
-			// Must come after the Finalize call above, so that finalization is suppressed only
+			Cleanup();
+			// Must come after the Cleanup call above, so that finalization is suppressed only
 			// once that call has returned without throwing.
 			System.GC.SuppressFinalize(this);
 		}
