@@ -20,7 +20,7 @@ namespace Dalvafen.FormDesigner
 	]
 	public class AxxFmtLN : System.Windows.Forms.AxHost
 	{
-		private xFmtLNLib.IFmtlDual ocx = null;
+		private xFmtLNLib._DxFmtL ocx = null;
 		private AxxFmtLNEventMulticaster eventMulticaster;
 		private AxHost.ConnectionPointCookie cookie;
 		public event System.EventHandler ChangeFormat;
@@ -1093,7 +1093,7 @@ namespace Dalvafen.FormDesigner
 		{
 			try 
 			{
-				this.ocx = (xFmtLNLib.IFmtlDual) this.GetOcx();
+				this.ocx = (xFmtLNLib._DxFmtL) this.GetOcx();
 			}
 				catch(Exception exception) 
 			{

@@ -18,7 +18,7 @@ using System.Runtime.CompilerServices;
 /// Implements the add and remove accessors of _DxFmtLEvents_Event by hand. m_ConnectionPoint and
 /// m_aEventSinkHelpers start null and are only ever set together by Init.
 /// </summary>
-internal sealed class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event, IDisposable {
+internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event, IDisposable {
 
    /// <summary>
    /// Set once by the constructor and kept for the provider's lifetime. Init asks it for the
@@ -477,7 +477,7 @@ internal sealed class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event, IDispos
    }
 
    public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
       // SuppressFinalize tells the runtime not to run this object's finalizer later during garbage
       // collection.
       System.GC.SuppressFinalize(this);

@@ -16,6 +16,8 @@ namespace xFmtLNLib
 		StdFont Font {[DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] set; }
 		[DispId(-513), ComAliasName("stdole.OLE_COLOR")]
 		uint ForeColor {[DispId(-513), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-513), MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(-515)]
+		int hWnd {[DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
 		[DispId(-518)]
 		string Caption {[DispId(-518), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-518), MethodImpl(MethodImplOptions.InternalCall)] set; }
 		[DispId(1)]
@@ -120,6 +122,17 @@ namespace xFmtLNLib
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)]
 		void ChangeFormat();
+	}
+	[ComEventInterface(typeof(_DxFmtLEvents), typeof(_DxFmtLEvents_EventProvider))]
+	public interface _DxFmtLEvents_Event
+	{
+		event _DxFmtLEvents_ClickEventHandler Click;
+		event _DxFmtLEvents_DblClickEventHandler DblClick;
+		event _DxFmtLEvents_MouseDownEventHandler MouseDown;
+		event _DxFmtLEvents_MouseMoveEventHandler MouseMove;
+		event _DxFmtLEvents_MouseUpEventHandler MouseUp;
+		event _DxFmtLEvents_ChangeStringEventHandler ChangeString;
+		event _DxFmtLEvents_ChangeFormatEventHandler ChangeFormat;
 	}
 	[ComVisible(false)]
 	public delegate void _DxFmtLEvents_ClickEventHandler();
