@@ -11,7 +11,7 @@ namespace Dalvafen.FormDesigner
     [DefaultEvent("ChangeText"), DefaultProperty("_Text"), ToolboxItem(typeof(ExToolBoxItem)), DesignTimeVisible(true), AxHost.Clsid("{3b2d5ac0-3f77-4d4a-8643-c04fc767853f}")]
     public class AxxFmtN : AxHost
     {
-        private xFmtNLib.IFmtDual ocx;
+        private xFmtNLib._DxFmt ocx;
         private AxxFmtNEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
 
@@ -2237,7 +2237,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_MenuCaption(index, pVal);
+            this.ocx[index] = pVal;
         }
 
         public virtual string get_MenuCaption(short index)
@@ -2246,7 +2246,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_MenuCaption(index);
+            return this.ocx[index];
         }
 
         public virtual void GetPpgStatus(ref int lpStatus)
@@ -2321,7 +2321,7 @@ namespace Dalvafen.FormDesigner
         {
             try
             {
-                this.ocx = (IFmtDual) base.GetOcx();
+                this.ocx = (_DxFmt) base.GetOcx();
             }
             catch (Exception)
             {

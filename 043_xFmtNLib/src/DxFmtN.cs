@@ -150,133 +150,114 @@ namespace xFmtNLib {
     /// <summary>
     ///Event delegate for ChangeText  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_ChangeTextEventHandler();
     
     /// <summary>
     ///Event delegate for Click  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_ClickEventHandler();
     
     /// <summary>
     ///Event delegate for DblClick  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_DblClickEventHandler();
     
     /// <summary>
     ///Event delegate for KeyDown  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
     
     /// <summary>
     ///Event delegate for KeyPress  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_KeyPressEventHandler(ref short KeyAscii);
     
     /// <summary>
     ///Event delegate for KeyUp  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
     
     /// <summary>
     ///Event delegate for MouseDown  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     /// <summary>
     ///Event delegate for MouseMove  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     /// <summary>
     ///Event delegate for MouseUp  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     /// <summary>
     ///Event delegate for ChangeValue  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_ChangeValueEventHandler();
     
     /// <summary>
     ///Event delegate for ErrorText  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_ErrorTextEventHandler();
     
     /// <summary>
     ///Event delegate for MenuClicked  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_MenuClickedEventHandler(short MenuID);
     
     /// <summary>
     ///Event delegate for BeforePopup  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_BeforePopupEventHandler(ref bool Cancel);
     
     /// <summary>
     ///Event delegate for FocusMove  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_FocusMoveEventHandler(ref bool Cancel);
     
     /// <summary>
     ///Event delegate for OLECompleteDrag  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_OLECompleteDragEventHandler(int Effect);
     
     /// <summary>
     ///Event delegate for OLEStartDrag  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_OLEStartDragEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int allowedeffects);
 
     /// <summary>
     ///Event delegate for OLEGiveFeedback  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
     
     /// <summary>
     ///Event delegate for OLEDragOver  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_OLEDragOverEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
     
     /// <summary>
     ///Event delegate for OLEDragDrop  
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisible(false)]    
     public delegate void _DxFmtEvents_OLEDragDropEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
 }

@@ -55,6 +55,14 @@ namespace xFmtNLib
             set;
         }
         
+        [System.Runtime.InteropServices.DispIdAttribute(-515)]
+        int hWnd
+        {
+            [System.Runtime.InteropServices.DispIdAttribute(-515)]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(-517)]
         string Text
         {

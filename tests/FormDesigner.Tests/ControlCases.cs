@@ -6,6 +6,7 @@ namespace FormDesigner.Tests
         public static readonly object[][] Controls =
         {
             new object[] { "AxxFmtLN", "xFmtLNLib._DxFmtLEvents_SinkHelper" },
+            new object[] { "AxxFmtN", "xFmtNLib._DxFmtEvents_SinkHelper" },
         };
     }
 }
