@@ -14,7 +14,7 @@ namespace Dalvafen.FormDesigner
 	] 
 	public class AxxListN : AxHost
 	{
-		private xListNLib.IListDual ocx = null;
+		private xListNLib._DXList ocx = null;
 		private AxxListNEventMulticaster eventMulticaster = null;
 		private AxHost.ConnectionPointCookie cookie;
 
@@ -2776,7 +2776,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("set_ItemBackColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			ocx.set_ItemBackColor(index, System.Windows.Forms.AxHost.GetOleColorFromColor(pVal));
+			ocx[index] = System.Windows.Forms.AxHost.GetOleColorFromColor(pVal);
 		}
 
 		/// <summary>
@@ -2786,7 +2786,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("set_ItemBackColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			ocx.set_ItemBackColor(index, (uint) pVal);
+			ocx[index] = (uint) pVal;
 		}
 
 		/// <summary>
@@ -2796,7 +2796,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_ItemBackColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx.get_ItemBackColor(index));
+			return System.Windows.Forms.AxHost.GetColorFromOleColor(ocx[index]);
 		}
 
 		/// <summary>
@@ -2806,7 +2806,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_ItemBackColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (uint) ocx.get_ItemBackColor(index);
+			return (uint) ocx[index];
 		}
 
 		/// <summary>
@@ -2923,7 +2923,7 @@ namespace Dalvafen.FormDesigner
 		{
 			try
 			{
-				ocx = (xListNLib.IListDual) GetOcx();
+				ocx = (xListNLib._DXList) GetOcx();
 			}
 			catch (System.Exception)
 			{

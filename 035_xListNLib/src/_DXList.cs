@@ -102,6 +102,8 @@ namespace xListNLib
         uint ForeColor { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U4)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.U4)] set; }
         [DispId(-514)]
         bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(-515)]
+        int hWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-512)]
         StdFont Font { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set; }
         [DispId(1)]
@@ -256,5 +258,9 @@ namespace xListNLib
         uint OddRowForeColor { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.U4)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.U4)] set; }
         [DispId(0x67)]
         SortMode SortMode { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.I4)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.I4)] set; }
+    }
+
+    public interface IRowCursor
+    {
     }
 }

@@ -93,6 +93,66 @@ namespace xListNLib
         void EndSort();
     }
 
+    [ComVisible(false)]
+    public delegate void _DXListEvents_ClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_KeyPressEventHandler(ref short KeyAscii);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_ChangeSelEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_DblClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_FocusMoveEventHandler(ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_BeforePopupEventHandler(ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_MenuClickedEventHandler(short MenuID);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_AllDataLoadedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_OLECompleteDragEventHandler(int Effect);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int allowedeffects);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_BeginSortEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DXListEvents_EndSortEventHandler();
+
     [ClassInterface(ClassInterfaceType.None)]
     public sealed partial class _DXListEvents_SinkHelper : _DXListEvents
     {
