@@ -95,3 +95,60 @@ public enum Font3D
 	fdf3d_WithShadow,
 	fdf3d_WithEdge
 }
+
+public enum IgnoreCase
+{
+}
+
+public enum InputAreaBorder
+{
+	fdipab_None,
+	fdipab_2D,
+	fdipab_3D
+}
+
+public enum MousePointer
+{
+	fdmp_Default,
+	fdmp_Arrow,
+	fdmp_Cross,
+	fdmp_IBeam,
+	fdmp_Icon,
+	fdmp_SizeAll,
+	fdmp_SizeNESW,
+	fdmp_SizeNS,
+	fdmp_SizeNWES,
+	fdmp_SizeWE,
+	fdmp_UpArrow,
+	fdmp_WaitCursor,
+	fdmp_No,
+	fdmp_AppStarting,
+	fdmp_Help,
+	fdmp_Size8,
+	fdmp_Custom = 99
+}
+
+public enum OLEDragMode
+{
+	fdodrag_Manual,
+	fdodrag_Auto
+}
+
+public enum OLEDropMode
+{
+	fdodrop_None,
+	fdodrop_Manual,
+	fdodrop_Auto
+}
+
+public enum SelectArea
+{
+}
+
+public enum SortMenu
+{
+}
+
+public enum SortOrder
+{
+}

@@ -7,6 +7,96 @@ namespace xLViewNLib;
 [ComImport]
 public interface ILViewDual
 {
+	[DispId(-520)]
+	short Appearance { get; set; }
+
+	[DispId(-515)]
+	int hWnd { get; }
+
+	[DispId(-514)]
+	bool Enabled { get; set; }
+
+	[DispId(-513)]
+	uint ForeColor { get; set; }
+
+	[DispId(-512)]
+	stdole.StdFont Font { get; set; }
+
+	[DispId(-501)]
+	uint BackColor { get; set; }
+
+	[DispId(1)]
+	CheckBox CheckBox { get; set; }
+
+	[DispId(2)]
+	IgnoreCase IgnoreCase { get; set; }
+
+	[DispId(3)]
+	bool HorzLine { get; set; }
+
+	[DispId(4)]
+	bool VertLine { get; set; }
+
+	[DispId(5)]
+	uint HorzLineColor { get; set; }
+
+	[DispId(6)]
+	uint VertLineColor { get; set; }
+
+	[DispId(7)]
+	SelectArea SelectArea { get; set; }
+
+	[DispId(8)]
+	short SortKey { get; set; }
+
+	[DispId(9)]
+	SortOrder SortOrder { get; set; }
+
+	[DispId(10)]
+	bool AllowResizeColumn { get; set; }
+
+	[DispId(11)]
+	bool AllowMoveColumn { get; set; }
+
+	[DispId(12)]
+	bool TreatEnterAsTab { get; set; }
+
+	[DispId(13)]
+	short LostFocusAtHorzArrow { get; set; }
+
+	[DispId(14)]
+	short LostFocusAtVertArrow { get; set; }
+
+	[DispId(15)]
+	short ListCount { get; set; }
+
+	[DispId(16)]
+	short SelCount { get; set; }
+
+	[DispId(17)]
+	short ListIndex { get; set; }
+
+	[DispId(18)]
+	short MultiSelect { get; set; }
+
+	[DispId(19)]
+	uint DisabledColor { get; set; }
+
+	[DispId(20)]
+	short LostFocusCause { get; set; }
+
+	[DispId(21)]
+	int StateImageList { get; set; }
+
+	[DispId(22)]
+	int ImageList { get; set; }
+
+	[DispId(23)]
+	uint SelectedColor { get; set; }
+
+	[DispId(24)]
+	short ColumnCount { get; set; }
+
 	[DispId(25)]
 	short AddColumn([In][Optional][MarshalAs(UnmanagedType.Struct)] object Index, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Text, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Width, [In][Optional][MarshalAs(UnmanagedType.Struct)] object AlignmentH);
 
@@ -31,6 +121,12 @@ public interface ILViewDual
 	[DispId(32)]
 	short AddItem([In][Optional][MarshalAs(UnmanagedType.Struct)] object Index, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Text, [In][Optional][MarshalAs(UnmanagedType.Struct)] object State, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Icon, [In][Optional][MarshalAs(UnmanagedType.Struct)] object RowForeColor, [In][Optional][MarshalAs(UnmanagedType.Struct)] object RowBackColor);
 
+	[DispId(33)]
+	bool get_ItemSelected([In] short Index);
+
+	[DispId(33)]
+	void set_ItemSelected([In] short Index, [In] bool pVal);
+
 	[DispId(34)]
 	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	bool get_ItemChecked([In] short Index);
@@ -53,6 +149,9 @@ public interface ILViewDual
 	[DispId(36)]
 	void set_RowBackColor([In] short Index, [In][ComAliasName("stdole.OLE_COLOR")] uint pVal);
 
+	[DispId(37)]
+	ILViewItems LViewItems { get; set; }
+
 	[DispId(38)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	ILViewItem FindItem([In][MarshalAs(UnmanagedType.BStr)] string sz, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Where, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Index, [In][Optional][MarshalAs(UnmanagedType.Struct)] object lPartial, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Column);
@@ -65,6 +164,138 @@ public interface ILViewDual
 	[DispId(40)]
 	[return: MarshalAs(UnmanagedType.Interface)]
 	ILViewItem HitTest([In] short x, [In] short y);
+
+	[DispId(41)]
+	string Caption { get; set; }
+
+	[DispId(42)]
+	CaptionPosition CaptionPosition { get; set; }
+
+	[DispId(43)]
+	short CaptionRatio { get; set; }
+
+	[DispId(44)]
+	short CaptionSize { get; set; }
+
+	[DispId(45)]
+	stdole.StdFont CaptionFont { get; set; }
+
+	[DispId(46)]
+	uint CaptionColor { get; set; }
+
+	[DispId(47)]
+	uint CaptionFocusColor { get; set; }
+
+	[DispId(48)]
+	CaptionAlignmentH CaptionAlignmentH { get; set; }
+
+	[DispId(49)]
+	CaptionAlignmentV CaptionAlignmentV { get; set; }
+
+	[DispId(50)]
+	uint CaptionDisabledColor { get; set; }
+
+	[DispId(51)]
+	CaptionFocusBorder CaptionFocusBorder { get; set; }
+
+	[DispId(52)]
+	uint CaptionPointedColor { get; set; }
+
+	[DispId(53)]
+	bool CaptionAccelerator { get; set; }
+
+	[DispId(54)]
+	CaptionDirection CaptionDirection { get; set; }
+
+	[DispId(55)]
+	bool CaptionMultiLine { get; set; }
+
+	[DispId(56)]
+	BorderStyle BorderStyle { get; set; }
+
+	[DispId(57)]
+	uint BorderColor { get; set; }
+
+	[DispId(58)]
+	short BorderWidth { get; set; }
+
+	[DispId(59)]
+	short InnerBorderWidth { get; set; }
+
+	[DispId(60)]
+	short OuterBorderWidth { get; set; }
+
+	[DispId(61)]
+	FocusBorder FocusBorder { get; set; }
+
+	[DispId(62)]
+	uint FocusColor { get; set; }
+
+	[DispId(63)]
+	uint LightColor { get; set; }
+
+	[DispId(64)]
+	uint ShadowColor { get; set; }
+
+	[DispId(65)]
+	Font3D CaptionFont3D { get; set; }
+
+	[DispId(66)]
+	InputAreaBorder InputAreaBorder { get; set; }
+
+	[DispId(67)]
+	uint InputAreaBorderColor { get; set; }
+
+	[DispId(68)]
+	uint InputAreaColor { get; set; }
+
+	[DispId(69)]
+	uint OddRowBackColor { get; set; }
+
+	[DispId(70)]
+	uint OddRowForeColor { get; set; }
+
+	[DispId(71)]
+	uint NonFocusSelectedColor { get; set; }
+
+	[DispId(72)]
+	bool Locked { get; set; }
+
+	[DispId(73)]
+	bool KillClickFocus { get; set; }
+
+	[DispId(74)]
+	bool CausesFocusMovement { get; set; }
+
+	[DispId(75)]
+	stdole.StdPicture MouseIcon { get; set; }
+
+	[DispId(76)]
+	MousePointer MousePointer { get; set; }
+
+	[DispId(77)]
+	bool HideColumnHeaders { get; set; }
+
+	[DispId(78)]
+	bool HideSelection { get; set; }
+
+	[DispId(79)]
+	short TopIndex { get; set; }
+
+	[DispId(80)]
+	int ColumnHeaderIcons { get; set; }
+
+	[DispId(81)]
+	OLEDragMode OLEDragMode { get; set; }
+
+	[DispId(82)]
+	OLEDropMode OLEDropMode { get; set; }
+
+	[DispId(83)]
+	SortMenu SortMenu { get; set; }
+
+	[DispId(84)]
+	bool AllowSort { get; set; }
 
 	[DispId(85)]
 	[return: ComAliasName("stdole.OLE_COLOR")]

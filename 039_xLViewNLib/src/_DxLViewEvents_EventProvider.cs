@@ -82,10 +82,10 @@ namespace xLViewNLib
         /// Refer to Architecture documentation for System.IDisposable in MSDN.</summary>
         public void Dispose()
         {
-            // Runs the class's Finalize cleanup directly, then SuppressFinalize tells the garbage
+            // Runs the cleanup the finalizer runs, then SuppressFinalize tells the garbage
             // collector not to run the finalizer later for this object, so that cleanup is not
             // repeated.
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize( this );
         }
 

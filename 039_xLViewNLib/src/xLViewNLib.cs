@@ -50,6 +50,30 @@ namespace xLViewNLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(14)]
 		void OLEDragDrop([In, MarshalAs(UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
 	}
+	[ComEventInterface(typeof(_DxLViewEvents), typeof(_DxLViewEvents_EventProvider))]
+	public interface _DxLViewEvents_Event
+	{
+		event _DxLViewEvents_ItemClickEventHandler ItemClick;
+		event _DxLViewEvents_KeyDownEventHandler KeyDown;
+		event _DxLViewEvents_KeyUpEventHandler KeyUp;
+		event _DxLViewEvents_KeyPressEventHandler KeyPress;
+		event _DxLViewEvents_MouseDownEventHandler MouseDown;
+		event _DxLViewEvents_MouseMoveEventHandler MouseMove;
+		event _DxLViewEvents_MouseUpEventHandler MouseUp;
+		event _DxLViewEvents_BeginSortEventHandler BeginSort;
+		event _DxLViewEvents_EndSortEventHandler EndSort;
+		event _DxLViewEvents_CheckBoxChangedEventHandler CheckBoxChanged;
+		event _DxLViewEvents_ColumnClickEventHandler ColumnClick;
+		event _DxLViewEvents_ItemDblClickEventHandler ItemDblClick;
+		event _DxLViewEvents_FocusMoveEventHandler FocusMove;
+		event _DxLViewEvents_BeforePopupEventHandler BeforePopup;
+		event _DxLViewEvents_MenuClickedEventHandler MenuClicked;
+		event _DxLViewEvents_OLECompleteDragEventHandler OLECompleteDrag;
+		event _DxLViewEvents_OLEStartDragEventHandler OLEStartDrag;
+		event _DxLViewEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback;
+		event _DxLViewEvents_OLEDragOverEventHandler OLEDragOver;
+		event _DxLViewEvents_OLEDragDropEventHandler OLEDragDrop;
+	}
 	[ComVisible(false)]
 	public delegate void _DxLViewEvents_BeforePopupEventHandler();
 	[ComVisible(false)]

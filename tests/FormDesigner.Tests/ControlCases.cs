@@ -8,6 +8,7 @@ namespace FormDesigner.Tests
             new object[] { "AxxFmtLN", "xFmtLNLib._DxFmtLEvents_SinkHelper" },
             new object[] { "AxxFmtN", "xFmtNLib._DxFmtEvents_SinkHelper" },
             new object[] { "AxxListN", "xListNLib._DXListEvents_SinkHelper" },
+            new object[] { "AxxLViewN", "xLViewNLib._DxLViewEvents_SinkHelper" },
         };
     }
 }

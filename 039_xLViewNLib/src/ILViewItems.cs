@@ -1,0 +1,5 @@
+namespace xLViewNLib;
+
+public interface ILViewItems
+{
+}
