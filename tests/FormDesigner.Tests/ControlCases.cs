@@ -9,6 +9,10 @@ namespace FormDesigner.Tests
             new object[] { "AxxLabelN", "xLabelNLib._DxLabelEvents_SinkHelper" },
             new object[] { "AxxAcLblN", "xAcLblNLib._DxAcLblEvents_SinkHelper" },
             new object[] { "AxxCmdBtnN", "xCBtnNLib._DxCBtnEvents_SinkHelper" },
+            new object[] { "AxxFmtLN", "xFmtLNLib._DxFmtLEvents_SinkHelper" },
+            new object[] { "AxxFmtN", "xFmtNLib._DxFmtEvents_SinkHelper" },
+            new object[] { "AxxListN", "xListNLib._DXListEvents_SinkHelper" },
+            new object[] { "AxxLViewN", "xLViewNLib._DxLViewEvents_SinkHelper" },
         };
     }
 }
