@@ -2,7 +2,7 @@
  * Hosts a COM date-entry control inside a Windows Forms AxHost, so that forms can place it, read
  * and write its settings through typed properties, and subscribe to its events. AxHost creates the
  * COM object from the class id given to the base constructor and then calls AttachInterfaces,
- * which casts that object to xDateNLib.IDateDual and stores it in ocx; every property and method
+ * which casts that object to xDateNLib._DxDate and stores it in ocx; every property and method
  * below forwards through that one reference. CreateSink connects an AxxDateNEventMulticaster to
  * the control's _DxDateEvents connection point, and DetachSink removes that connection. The
  * RaiseOn methods invoke whatever delegates the public events have stored in the handler fields.
@@ -33,7 +33,7 @@ namespace Dalvafen.FormDesigner
         /// method's cast fails. That null state is what the InvalidActiveXStateException checks
         /// throughout the class test for.
         /// </summary>
-        private xDateNLib.IDateDual ocx;
+        private xDateNLib._DxDate ocx;
         /// <summary>
         /// Sink object created in CreateSink and handed to the connection point. Keeping it in a
         /// field keeps a reference to it for as long as the wrapper lives, not just for the
@@ -2795,7 +2795,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new InvalidActiveXStateException("set_MenuCaption", ActiveXInvokeKind.MethodInvoke);
             }
-            ocx.set_MenuCaption(index, pVal);
+            ocx[index] = pVal;
         }
 
         /// <summary>
@@ -2807,7 +2807,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new InvalidActiveXStateException("get_MenuCaption", ActiveXInvokeKind.MethodInvoke);
             }
-            return ocx.get_MenuCaption(index);
+            return ocx[index];
         }
 
         /// <summary>
@@ -2916,7 +2916,7 @@ namespace Dalvafen.FormDesigner
 
         /// <summary>
         /// AxHost calls this once the COM object exists. GetOcx returns that object, and the cast
-        /// selects the dual interface that every member uses.
+        /// selects the interface that every member uses.
         /// </summary>
         protected override void AttachInterfaces()
         {
@@ -2924,7 +2924,7 @@ namespace Dalvafen.FormDesigner
             {
                 // A failed cast is caught and ignored, leaving ocx null, so the failure appears
                 // later as InvalidActiveXStateException from whichever member is used first.
-                ocx = (xDateNLib.IDateDual) GetOcx();
+                ocx = (xDateNLib._DxDate) GetOcx();
             }
             catch (Exception)
             {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using stdole;
 using xDateNLib;
-using xCmnObjsNLib;
+using xCmnObjsN;
 
 namespace xDateNLib
 {
@@ -63,6 +63,14 @@ namespace xDateNLib
 	[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: ComAliasName("stdole.OLE_COLOR")]
 			set;
+		}
+
+		[DispId(-515)]
+		int hWnd
+		{
+			[DispId(-515)]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
 		}
 
 		[DispId(10)]
