@@ -13,7 +13,7 @@ namespace Dalvafen.FormDesigner
     [AxHost.Clsid("{2accdb73-ba62-44df-bd6f-25bba0dd5182}")]
     public class AxxFieldN : AxHost
     {
-        private xFieldNLib.IFieldDual ocx = null;
+        private xFieldNLib._DxField ocx = null;
 
         private AxxFieldNEventMulticaster eventMulticaster = null;
         private AxHost.ConnectionPointCookie cookie = null;
@@ -1611,13 +1611,13 @@ namespace Dalvafen.FormDesigner
         public virtual void set_MenuCaption(short index, string pVal)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.set_MenuCaption(index, pVal);
+            ocx[index] = pVal;
         }
 
         public virtual string get_MenuCaption(short index)
         {
             if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.get_MenuCaption(index);
+            return ocx[index];
         }
 
         public virtual void OLEDrag()
@@ -1687,7 +1687,7 @@ namespace Dalvafen.FormDesigner
         {
             try
             {
-                ocx = (xFieldNLib.IFieldDual)GetOcx();
+                ocx = (xFieldNLib._DxField)GetOcx();
             }
             catch (Exception)
             {

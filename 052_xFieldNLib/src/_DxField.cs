@@ -47,6 +47,11 @@ namespace xFieldNLib {
             set;
         }
         
+        [System.Runtime.InteropServices.DispIdAttribute(-515)]
+        int hWnd {
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(0)]
         string _Text {
             get;

@@ -1207,12 +1207,12 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       }
 
       /// <summary>
-      /// Calls Finalize directly, then suppresses finalization so the garbage collector does not
-      /// call the finalizer again for this object.
+      /// Runs the finalizer's cleanup directly, then suppresses finalization so the garbage
+      /// collector does not call the finalizer again for this object.
       /// </summary>
       public void Dispose()
       {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
       }
   }

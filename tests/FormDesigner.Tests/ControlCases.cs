@@ -6,6 +6,7 @@ namespace FormDesigner.Tests
         public static readonly object[][] Controls =
         {
             new object[] { "AxxDateN", "xDateNLib._DxDateEvents_SinkHelper" },
+            new object[] { "AxxFieldN", "xFieldNLib._DxFieldEvents_SinkHelper" },
         };
     }
 }
