@@ -1,7 +1,7 @@
 /*
  * Hosts an ActiveX time-entry control on a Windows Forms form and in the designer by deriving from
  * AxHost. AxHost first creates the COM object from the class id. AttachInterfaces then stores its
- * ITimeDual interface in ocx, and CreateSink connects an AxxTimeNEventMulticaster to the control's
+ * _DxTime interface in ocx, and CreateSink connects an AxxTimeNEventMulticaster to the control's
  * _DxTimeEvents connection point. From then on, nearly every property and method forwards to ocx
  * and throws InvalidActiveXStateException while ocx is null; the exceptions are BackColor,
  * Enabled, Font and ForeColor, which fall back to the base Control values. Notifications travel
@@ -35,7 +35,7 @@ namespace Dalvafen.FormDesigner
         /// tests it first. CreateSink also reads it, so it must already be set when the sink is
         /// connected.
         /// </summary>
-        private ITimeDual ocx;
+        private _DxTime ocx;
         /// <summary>
         /// Event sink built in CreateSink with a reference back to this wrapper and registered with
         /// the control's _DxTimeEvents connection point.
@@ -347,7 +347,7 @@ namespace Dalvafen.FormDesigner
                 if ((this.ocx != null))
                 {
                     // The Font is turned into a COM font and cast to stdole.StdFont, the type
-                    // ITimeDual declares. The base value was stored first, so it stays readable
+                    // _DxTime declares. The base value was stored first, so it stays readable
                     // when the control is absent.
                     this.ocx.Font = ((stdole.StdFont)(AxHost.GetIFontFromFont(value)));
                 }
@@ -929,7 +929,7 @@ namespace Dalvafen.FormDesigner
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 // GetIPictureFromPicture wraps the Image as a COM picture, cast to the StdPicture
-                // type ITimeDual expects, before it is assigned.
+                // type _DxTime expects, before it is assigned.
                 this.ocx.MouseIcon = ((stdole.StdPicture)(AxHost.GetIPictureFromPicture(value)));
             }
         }
@@ -2847,7 +2847,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_MenuCaption(index, pVal);
+            this.ocx[index] = pVal;
         }
         
         /// <summary>
@@ -2859,7 +2859,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_MenuCaption(index);
+            return this.ocx[index];
         }
         
         /// <summary>
@@ -2964,7 +2964,7 @@ namespace Dalvafen.FormDesigner
         
         /// <summary>
         /// Called by AxHost once the COM object exists. GetOcx returns that object and the cast
-        /// obtains its ITimeDual interface.
+        /// obtains its _DxTime interface.
         /// </summary>
         protected override void AttachInterfaces()
         {
@@ -2972,7 +2972,7 @@ namespace Dalvafen.FormDesigner
             {
                 // A failed cast is caught and ignored, leaving ocx null. After that, every
                 // non-ambient member throws InvalidActiveXStateException.
-                this.ocx = ((ITimeDual)(this.GetOcx()));
+                this.ocx = ((_DxTime)(this.GetOcx()));
             }
             catch (Exception)
             {

@@ -26,6 +26,9 @@ namespace xTimeNLib
 		[DispId(-514)]
 		bool Enabled { get; [param: In] set; }
 
+		[DispId(-515)]
+		int hWnd { get; }
+
 		[DispId(-552)]
 		[PreserveSig]
 		void AboutBox();

@@ -1377,8 +1377,8 @@ namespace xTimeNLib
 
     public void Dispose()
     {
-      // Runs the class's finalization logic directly, on the caller's thread.
-      this.Finalize();
+      // Runs the finalizer's cleanup directly, on the caller's thread.
+      this.Cleanup();
       // The finalization work has already run above, so this stops the garbage collector from
       // running it a second time.
       System.GC.SuppressFinalize(this);

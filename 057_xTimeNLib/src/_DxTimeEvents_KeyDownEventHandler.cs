@@ -5,7 +5,6 @@ namespace xTimeNLib {
     /// <summary>
     ///Represents the method that will handle the KeyDown event of a _DxTimeEvents object.
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DxTimeEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 }

@@ -5,7 +5,6 @@ namespace xTimeNLib {
     /// <summary>
     ///Represents the method that will handle the OLEDragDrop event of a _DxTimeEvents object.
     ///</summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DxTimeEvents_OLEDragDropEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int effect, ref short Button, ref short Shift, ref float x, ref float y);
 }

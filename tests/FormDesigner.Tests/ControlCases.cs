@@ -7,6 +7,7 @@ namespace FormDesigner.Tests
         {
             new object[] { "AxxDateN", "xDateNLib._DxDateEvents_SinkHelper" },
             new object[] { "AxxFieldN", "xFieldNLib._DxFieldEvents_SinkHelper" },
+            new object[] { "AxxTimeN", "xTimeNLib._DxTimeEvents_SinkHelper" },
         };
     }
 }

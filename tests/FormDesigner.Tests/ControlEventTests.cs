@@ -53,9 +53,13 @@ namespace FormDesigner.Tests
                 ParameterInfo[] ctor = e.GetType().GetConstructors().Single().GetParameters();
                 for (int i = 0; i < ps.Length; i++)
                 {
+                    // a public field of the parameter's name, or a property where the class keeps it private
                     FieldInfo f = e.GetType().GetField(ctor[i].Name);
-                    fieldsSeen[ctor[i].Name] = f.GetValue(e);
-                    if (ps[i].ParameterType.IsByRef) f.SetValue(e, Value(f.FieldType, i + 100));
+                    PropertyInfo p = e.GetType().GetProperty(ctor[i].Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    fieldsSeen[ctor[i].Name] = f != null ? f.GetValue(e) : p.GetValue(e);
+                    if (!ps[i].ParameterType.IsByRef) continue;
+                    if (f != null) f.SetValue(e, Value(f.FieldType, i + 100));
+                    else p.SetValue(e, Value(p.PropertyType, i + 100));
                 }
             };
             ev.AddEventHandler(wrapper, Handler(ev.EventHandlerType, handler));
