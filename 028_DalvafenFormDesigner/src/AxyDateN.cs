@@ -215,7 +215,7 @@ namespace Dalvafen.FormDesigner
         [Bindable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [DispId(10)]
-        public virtual AlignmentH AlignmentV
+        public virtual AlignmentV AlignmentV
         {
             // Same guard pattern as AlignmentH. The exception carries the name AlignmentV, so a
             // failure report points at this property rather than at the horizontal one.
@@ -286,7 +286,7 @@ namespace Dalvafen.FormDesigner
         [Bindable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [DispId(26)]
-        public virtual BorderStyle BorderStyle
+        public virtual yDateNLib.BorderStyle BorderStyle
         {
             // Guarded pass-through for DispId 26. The getter returns whatever enum member the
             // control reports, and the setter hands the caller's value over with no mapping.
@@ -2253,10 +2253,9 @@ namespace Dalvafen.FormDesigner
         [Bindable(true)]
         [DispId(58)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public virtual short CaptionFocusBorder
+        public virtual CaptionFocusBorder CaptionFocusBorder
         {
-            // Width as a short for DispId 58. Unlike FocusBorder, which is an enum, this is a
-            // plain number.
+            // Enum for DispId 58, like FocusBorder.
             get
             {
                 if ((this.ocx == null))

@@ -39,7 +39,7 @@ namespace yDateNLib
 		public _DyDateEvents_MenuClickedEventHandler m_MenuClickedDelegate;
 		public _DyDateEvents_BeforePopupEventHandler m_BeforePopupDelegate;
 		/// <summary>
-		/// Set only by add_FocusMove; FocusMove hands it a 64-bit value along with Cancel.
+		/// Set only by add_FocusMove; FocusMove hands it Cancel by reference.
 		/// </summary>
 		public _DyDateEvents_FocusMoveEventHandler m_FocusMoveDelegate;
 		public _DyDateEvents_SpinDownEventHandler m_SpinDownDelegate;
@@ -61,184 +61,134 @@ namespace yDateNLib
 
 		#region _DyDateEvents
 		/// <summary>
-		/// Each interface method forwards straight to its own delegate field, and only the field
-		/// set by the add_ method that created this sink holds a handler. Cancel is passed by
-		/// reference, so a value the handler assigns flows back to the caller.
+		/// Each interface method forwards straight to its own delegate field when it is set, and only
+		/// the field set by the add_ method that created this sink holds a handler. Arguments passed
+		/// by reference carry a value the handler assigns back to the caller.
 		/// </summary>
-		public void OLEStartDrag(VarDlg VarDlg, ref int Cancel)
+		public void OLEStartDrag(xCmnObjsN.DataObject data, ref int allowedeffects)
 			{
-			m_OLEStartDragDelegate(VarDlg, ref Cancel);
+			if (m_OLEStartDragDelegate != null)
+				m_OLEStartDragDelegate(data, ref allowedeffects);
 			}
 
-		/// <summary>
-		/// Effect goes by reference and Default by value, so only the handler's change to Effect
-		/// returns to the caller.
-		/// </summary>
-		public void OLEGiveFeedback(VarDlg VarDlg, ref int Effect, int Default)
+		public void OLEGiveFeedback(ref int effect, ref bool defaultcursors)
 			{
-			m_OLEGiveFeedbackDelegate(VarDlg, ref Effect, Default);
+			if (m_OLEGiveFeedbackDelegate != null)
+				m_OLEGiveFeedbackDelegate(ref effect, ref defaultcursors);
 			}
 
-		/// <summary>
-		/// The handler can write Effect back through the reference. Shift, X, Y and State are
-		/// copied in and its changes to them are not seen by the caller.
-		/// </summary>
-		public void OLEDragOver(VarDlg VarDlg, ref int Effect, int Shift, int X, int Y, int State)
+		public void OLEDragOver(xCmnObjsN.DataObject data, ref int effect, ref short Button, ref short Shift, ref float x, ref float y, short state)
 			{
-			m_OLEDragOverDelegate(VarDlg, ref Effect, Shift, X, Y, State);
+			if (m_OLEDragOverDelegate != null)
+				m_OLEDragOverDelegate(data, ref effect, ref Button, ref Shift, ref x, ref y, state);
 			}
 
-		/// <summary>
-		/// Same shape as OLEDragOver without State; only Effect can be written back.
-		/// </summary>
-		public void OLEDragDrop(VarDlg VarDlg, ref int Effect, int Shift, int X, int Y)
+		public void OLEDragDrop(xCmnObjsN.DataObject data, ref int effect, ref short Button, ref short Shift, ref float x, ref float y)
 			{
-			m_OLEDragDropDelegate(VarDlg, ref Effect, Shift, X, Y);
+			if (m_OLEDragDropDelegate != null)
+				m_OLEDragDropDelegate(data, ref effect, ref Button, ref Shift, ref x, ref y);
 			}
 
-		/// <summary>
-		/// Effect reaches the handler by reference, so whatever it holds when the handler returns
-		/// is what the caller sees.
-		/// </summary>
-		public void OLECompleteDrag(VarDlg VarDlg, ref int Effect)
+		public void OLECompleteDrag(int effect)
 			{
-			m_OLECompleteDragDelegate(VarDlg, ref Effect);
+			if (m_OLECompleteDragDelegate != null)
+				m_OLECompleteDragDelegate(effect);
 			}
 
-		/// <summary>
-		/// Nothing is passed by reference here, so the handler can only read VarDlg1 and s.
-		/// </summary>
-		public void MenuClicked(VarDlg VarDlg1, string s)
+		public void MenuClicked(short MenuID)
 			{
-			m_MenuClickedDelegate(VarDlg1, s);
+			if (m_MenuClickedDelegate != null)
+				m_MenuClickedDelegate(MenuID);
 			}
 
-		/// <summary>
-		/// Two values can flow back through references, Cancel and AllowPopup, and both are visible
-		/// to the caller once the handler returns.
-		/// </summary>
-		public void BeforePopup(VarDlg VarDlg, ref int Cancel, ref int AllowPopup)
+		public void BeforePopup(ref bool Cancel)
 			{
-			m_BeforePopupDelegate(VarDlg, ref Cancel, ref AllowPopup);
+			if (m_BeforePopupDelegate != null)
+				m_BeforePopupDelegate(ref Cancel);
 			}
 
-		/// <summary>
-		/// Cancel returns by reference; i is a long passed by value.
-		/// </summary>
-		public void FocusMove(VarDlg VarDlg, ref int Cancel, long i)
+		public void FocusMove(ref bool Cancel)
 			{
-			m_FocusMoveDelegate(VarDlg, ref Cancel, i);
+			if (m_FocusMoveDelegate != null)
+				m_FocusMoveDelegate(ref Cancel);
 			}
 
-		/// <summary>
-		/// The handler may assign Cancel, and the caller receives the assigned value through the
-		/// reference.
-		/// </summary>
-		public void SpinDown(VarDlg VarDlg, ref int Cancel)
+		public void SpinDown()
 			{
-			m_SpinDownDelegate(VarDlg, ref Cancel);
+			if (m_SpinDownDelegate != null)
+				m_SpinDownDelegate();
 			}
 
-		/// <summary>
-		/// Mirrors SpinDown but uses its own delegate field, so a SpinDown handler is never reached
-		/// from here.
-		/// </summary>
-		public void SpinUp(VarDlg VarDlg, ref int Cancel)
+		public void SpinUp()
 			{
-			m_SpinUpDelegate(VarDlg, ref Cancel);
+			if (m_SpinUpDelegate != null)
+				m_SpinUpDelegate();
 			}
 
-		/// <summary>
-		/// Only the VarDlg argument is forwarded, and nothing flows back to the caller.
-		/// </summary>
-		public void OutofRange(VarDlg VarDlg)
+		public void OutofRange()
 			{
-			m_OutofRangeDelegate(VarDlg);
+			if (m_OutofRangeDelegate != null)
+				m_OutofRangeDelegate();
 			}
 
-		/// <summary>
-		/// All five arguments are passed by value, so the handler cannot hand anything back.
-		/// </summary>
-		public void MouseUp(VarDlg VarDlg, int Button, int Shift, int X, int Y)
+		public void MouseUp(short Button, short Shift, int x, int y)
 			{
-			m_MouseUpDelegate(VarDlg, Button, Shift, X, Y);
+			if (m_MouseUpDelegate != null)
+				m_MouseUpDelegate(Button, Shift, x, y);
 			}
 
-		/// <summary>
-		/// Same signature as MouseUp and MouseDown, routed to m_MouseMoveDelegate.
-		/// </summary>
-		public void MouseMove(VarDlg VarDlg1, int Button, int Shift, int X, int Y)
+		public void MouseMove(short Button, short Shift, int x, int y)
 			{
-			m_MouseMoveDelegate(VarDlg1, Button, Shift, X, Y);
+			if (m_MouseMoveDelegate != null)
+				m_MouseMoveDelegate(Button, Shift, x, y);
 			}
 
-		/// <summary>
-		/// Arguments are copied in by value, and control returns to the caller only after the
-		/// handler finishes.
-		/// </summary>
-		public void MouseDown(VarDlg VarDlg, int Button, int Shift, int X, int Y)
+		public void MouseDown(short Button, short Shift, int x, int y)
 			{
-			m_MouseDownDelegate(VarDlg, Button, Shift, X, Y);
+			if (m_MouseDownDelegate != null)
+				m_MouseDownDelegate(Button, Shift, x, y);
 			}
 
-		/// <summary>
-		/// Unlike KeyDown, KeyCode is by value here, so the handler cannot change the caller's
-		/// value.
-		/// </summary>
-		public void KeyUp(VarDlg VarDlg, int KeyCode, int Shift)
+		public void KeyUp(ref short KeyCode, short Shift)
 			{
-			m_KeyUpDelegate(VarDlg, KeyCode, Shift);
+			if (m_KeyUpDelegate != null)
+				m_KeyUpDelegate(ref KeyCode, Shift);
 			}
 
-		/// <summary>
-		/// KeyAscii arrives by reference, so the handler may replace it and the caller receives the
-		/// new value.
-		/// </summary>
-		public void KeyPress(VarDlg VarDlg, ref int KeyAscii)
+		public void KeyPress(ref short KeyAscii)
 			{
-			m_KeyPressDelegate(VarDlg, ref KeyAscii);
+			if (m_KeyPressDelegate != null)
+				m_KeyPressDelegate(ref KeyAscii);
 			}
 
-		/// <summary>
-		/// KeyCode is by reference, so the handler can change it before control returns to the
-		/// caller. Shift stays by value.
-		/// </summary>
-		public void KeyDown(VarDlg VarDlg, ref int KeyCode, int Shift)
+		public void KeyDown(ref short KeyCode, short Shift)
 			{
-			m_KeyDownDelegate(VarDlg, ref KeyCode, Shift);
+			if (m_KeyDownDelegate != null)
+				m_KeyDownDelegate(ref KeyCode, Shift);
 			}
 
-		/// <summary>
-		/// Cancel is passed by reference, so the handler can set it and the caller reads the
-		/// result.
-		/// </summary>
-		public void ErrorInput(VarDlg Hvar, ref int Cancel)
+		public void ErrorInput()
 			{
-			m_ErrorInputDelegate(Hvar, ref Cancel);
+			if (m_ErrorInputDelegate != null)
+				m_ErrorInputDelegate();
 			}
 
-		/// <summary>
-		/// Forwards Hvar alone; nothing is returned to the caller.
-		/// </summary>
-		public void DblClick(VarDlg Hvar)
+		public void DblClick()
 			{
-			m_DblClickDelegate(Hvar);
+			if (m_DblClickDelegate != null)
+				m_DblClickDelegate();
 			}
 
-		/// <summary>
-		/// As with ChangeValue, Cancel travels by reference both into and out of the handler.
-		/// </summary>
-		public void Click(VarDlg Hvar, ref int Cancel)
+		public void Click()
 			{
-			m_ClickDelegate(Hvar, ref Cancel);
+			if (m_ClickDelegate != null)
+				m_ClickDelegate();
 			}
 
-		/// <summary>
-		/// The handler's assignment to Cancel is seen by the caller once this call returns.
-		/// </summary>
-		public void ChangeValue(VarDlg Hvar, ref int Cancel)
+		public void ChangeValue()
 			{
-			m_ChangeValueDelegate(Hvar, ref Cancel);
+			if (m_ChangeValueDelegate != null)
+				m_ChangeValueDelegate();
 			}
 
 		#endregion

@@ -8,6 +8,7 @@ namespace FormDesigner.Tests
             new object[] { "AxxDateN", "xDateNLib._DxDateEvents_SinkHelper" },
             new object[] { "AxxFieldN", "xFieldNLib._DxFieldEvents_SinkHelper" },
             new object[] { "AxxTimeN", "xTimeNLib._DxTimeEvents_SinkHelper" },
+            new object[] { "AxyDateN", "yDateNLib._DyDateEvents_SinkHelper" },
         };
     }
 }
