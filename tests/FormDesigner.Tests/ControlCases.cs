@@ -13,6 +13,10 @@ namespace FormDesigner.Tests
             new object[] { "AxxFmtN", "xFmtNLib._DxFmtEvents_SinkHelper" },
             new object[] { "AxxListN", "xListNLib._DXListEvents_SinkHelper" },
             new object[] { "AxxLViewN", "xLViewNLib._DxLViewEvents_SinkHelper" },
+            new object[] { "AxxDateN", "xDateNLib._DxDateEvents_SinkHelper" },
+            new object[] { "AxxFieldN", "xFieldNLib._DxFieldEvents_SinkHelper" },
+            new object[] { "AxxTimeN", "xTimeNLib._DxTimeEvents_SinkHelper" },
+            new object[] { "AxyDateN", "yDateNLib._DyDateEvents_SinkHelper" },
         };
     }
 }
