@@ -15,7 +15,7 @@ namespace Dalvafen.FormDesigner
 	[ToolboxItem(typeof(ExToolBoxItem))]
 	public class AxxTextN : System.Windows.Forms.AxHost
 	{
-		private xTextNLib.ITextDual ocx = null;
+		private xTextNLib._DxText ocx = null;
 		private AxxTextNEventMulticaster eventMulticaster = null;
 		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
     
@@ -1656,13 +1656,13 @@ namespace Dalvafen.FormDesigner
 		public virtual void set_RowText(Int16 index, String pVal)
 		{
 			if (ocx == null) throw new InvalidActiveXStateException("set_RowText", ActiveXInvokeKind.MethodInvoke);
-			ocx.set_RowText(index, pVal);
+			ocx[index] = pVal;
 		}
 
 		public virtual String get_RowText(Int16 index)
 		{
 			if (ocx == null) throw new InvalidActiveXStateException("get_RowText", ActiveXInvokeKind.MethodInvoke);
-			return ocx.get_RowText(index);
+			return ocx[index];
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -1733,7 +1733,7 @@ namespace Dalvafen.FormDesigner
 		protected override void AttachInterfaces()
 		{
 			try {
-				ocx = (xTextNLib.ITextDual) GetOcx();
+				ocx = (xTextNLib._DxText) GetOcx();
 			} catch(Exception) {
 			}
 		}

@@ -14,7 +14,7 @@ using xCmnObjsN;
 
 namespace Dalvafen.FormDesigner
 {
-	public class AxxTextNEventMulticaster : xTextNLib._DxTextEvents
+	public partial class AxxTextNEventMulticaster : xTextNLib._DxTextEvents
 	{
 		/// <summary>
 		/// Target of every raised event and also the sender argument; assigned only in the

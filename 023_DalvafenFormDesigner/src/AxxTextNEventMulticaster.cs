@@ -7,14 +7,8 @@ namespace Dalvafen.FormDesigner
 {
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComVisible(true)]
-	public class AxxTextNEventMulticaster: xTextNLib._DxTextEvents
+	public partial class AxxTextNEventMulticaster: xTextNLib._DxTextEvents
 	{
-		private AxxTextN parent;
-		public AxxTextNEventMulticaster(AxxTextN parent)
-		{
-			this.parent = parent;
-		}
-
 		public virtual void OnBeforePopup(object sender, _DxTextEvents_BeforePopupEvent e)
 		{
 			parent.RaiseOnBeforePopup(sender, e);

@@ -67,83 +67,63 @@ namespace xTextNLib {
         void MouseMove([In()] short button, [In()] short shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] [In()] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] [In()] int y);
     }
 
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void _DxTextEvents_ChangeTextEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_InputPastEndEventHandler();
 
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void _DxTextEvents_ErrorInputEventHandler([In()] short KeyAscii);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_OLECompleteDragEventHandler([In()] int Effect);
 
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void _DxTextEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] xCmnObjsN.DataObject data, ref int allowedeffects);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
 
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void _DxTextEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] xCmnObjsN.DataObject data, ref int Effect, ref short button, ref short shift, ref float x, ref float y, [In()] short state);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] xCmnObjsN.DataObject data, ref int Effect, ref short button, ref short shift, ref float x, ref float y);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_BeforePopupEventHandler(ref bool Cancel);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_MenuClickedEventHandler([In()] short MenuID);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_FocusMoveEventHandler(ref bool Cancel);
 
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void _DxTextEvents_MoveCaretEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_ClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_DblClickEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_KeyDownEventHandler(ref short KeyCode, [In()] short shift);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_KeyUpEventHandler(ref short KeyCode, [In()] short shift);
 
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void _DxTextEvents_KeyPressEventHandler(ref short KeyAscii);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_MouseDownEventHandler([In()] short button, [In()] short shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] [In()] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] [In()] int y);
 
-    [TypeLibType(((short)16))]
     [ComVisible(false)]
     public delegate void _DxTextEvents_MouseUpEventHandler([In()] short button, [In()] short shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] [In()] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] [In()] int y);
 
     [ComVisible(false)]
-    [TypeLibType(((short)16))]
     public delegate void _DxTextEvents_MouseMoveEventHandler([In()] short button, [In()] short shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] [In()] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] [In()] int y);
 }

@@ -46,6 +46,13 @@ namespace xTextNLib
 			set;
 		}
 
+		[DispId(-515)]
+		int hWnd
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(-515)]
+			get;
+		}
+
 		[DispId(0)]
 		string _Text
 		{

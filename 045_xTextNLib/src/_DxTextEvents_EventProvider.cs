@@ -1222,12 +1222,12 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		m_ConnectionPointContainer = (UCOMIConnectionPointContainer)obj;
 	}
 	/// <summary>
-	/// Runs Finalize directly, then calls SuppressFinalize so the garbage collector does not run
-	/// the finalizer a second time for this instance.
+	/// Runs the finalizer's cleanup directly, then calls SuppressFinalize so the garbage collector
+	/// does not run the finalizer a second time for this instance.
 	/// </summary>
 	public void Dispose()
 	{
-		Finalize();
+		Cleanup();
 		System.GC.SuppressFinalize(this);
 	}
 }
