@@ -32,7 +32,7 @@ namespace Dalvafen.FormDesigner
 
 	public class AxxTlBarN : AxHost
 	{
-		private ITlBarDual	ocx = null;
+		private _DxTlBar	ocx = null;
 		private AxxTlBarNEventMulticaster eventMulticaster = null;
 		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
@@ -500,13 +500,13 @@ namespace Dalvafen.FormDesigner
         public virtual void set_ButtonEnabled(short buttonID, bool pVal)
         {
             if (ocx == null) throw new InvalidActiveXStateException("set_ButtonEnabled", ActiveXInvokeKind.MethodInvoke);
-            ocx.set_ButtonEnabled(buttonID, pVal);
+            ocx[buttonID] = pVal;
         }
 
         public virtual bool get_ButtonEnabled(short buttonID)
         {
             if (ocx == null) throw new InvalidActiveXStateException("get_ButtonEnabled", ActiveXInvokeKind.MethodInvoke);
-            return ocx.get_ButtonEnabled(buttonID);
+            return ocx[buttonID];
         }
 
         public virtual short SetMenuLabel(short menuID, string label)
@@ -593,7 +593,7 @@ namespace Dalvafen.FormDesigner
 		{
 			try
 			{
-				ocx = (ITlBarDual) GetOcx();
+				ocx = (_DxTlBar) GetOcx();
 			}
 			catch( Exception ) 
 			{

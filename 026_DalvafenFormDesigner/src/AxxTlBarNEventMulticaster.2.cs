@@ -11,19 +11,8 @@ namespace Dalvafen.FormDesigner
     /// <summary>
     /// Contains the event forwarding logic for the xTlBarN ActiveX control.
     /// </summary>
-    public class AxxTlBarNEventMulticaster : xTlBarNLib._DxTlBarEvents
+    public partial class AxxTlBarNEventMulticaster : xTlBarNLib._DxTlBarEvents
     {
-        /// <summary>
-        /// Set only in the constructor; both callbacks dereference it.
-        /// </summary>
-        private AxxTlBarN parent;
-        /// <summary>
-        /// Initializes a new instance of the <see cref="AxxTlBarNEventMulticaster"/>
-        /// type for a specific control.
-        /// </summary>
-        /// <param name="parent">The xTlBarN ActiveX control to reference.</param>
-        public AxxTlBarNEventMulticaster(AxxTlBarN parent) => this.parent = parent;
-
         /// <summary>
         /// Called by the control when the underlying control receives the ClickItem event.
         /// </summary>

@@ -1,6 +1,6 @@
 namespace Dalvafen.FormDesigner
 {
-	class AxxTlBarNEventMulticaster : xTlBarNLib._DxTlBarEvents
+	partial class AxxTlBarNEventMulticaster : xTlBarNLib._DxTlBarEvents
 	{
         AxxTlBarN parent;
 

@@ -192,9 +192,9 @@ namespace xTlBarNLib {
         }
         
         public void Dispose() {
-            // Calls Finalize directly, then tells the garbage collector not to call it again for
-            // this object.
-            this.Finalize();
+            // Runs the finalizer's cleanup directly, then tells the garbage collector not to run
+            // the finalizer for this object.
+            this.Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -87,6 +87,10 @@ namespace xTlBarNLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
         
+        public virtual extern event _DxTlBarEvents_ClickItemEventHandler ClickItem;
+        
+        public virtual extern event _DxTlBarEvents_ClickEventHandler Click;
+        
         #region _DxTlBar 成员
 
         
@@ -103,6 +107,11 @@ namespace xTlBarNLib {
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
             set;
+        }
+        
+        extern int _DxTlBar.hWnd {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
         }
         
         extern ToolbarStyle _DxTlBar._ToolbarStyle {

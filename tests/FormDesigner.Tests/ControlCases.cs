@@ -6,6 +6,7 @@ namespace FormDesigner.Tests
         public static readonly object[][] Controls =
         {
             new object[] { "AxxTextN", "xTextNLib._DxTextEvents_SinkHelper" },
+            new object[] { "AxxTlBarN", "xTlBarNLib._DxTlBarEvents_SinkHelper" },
         };
     }
 }
