@@ -1362,12 +1362,12 @@ namespace xZipNLib
         }
 
         /// <summary>
-        /// Calls Finalize directly, then GC.SuppressFinalize removes this instance from
-        /// finalization, so the garbage collector does not run the finalizer a second time.
+        /// Runs the finalizer's cleanup directly, then GC.SuppressFinalize removes this instance
+        /// from finalization, so the garbage collector does not run the finalizer a second time.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

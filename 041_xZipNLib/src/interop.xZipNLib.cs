@@ -7,6 +7,126 @@ namespace xZipNLib
     [ComImport, TypeLibType(4160), Guid("9F708DD4-E0C8-4EA9-8ED3-5D46B6B2A16E")]
     public interface IZipTxtDual
     {
+        [DispId(-517)]
+        string Text { get; set; }
+        [DispId(-515)]
+        int hWnd { get; }
+        [DispId(-514)]
+        bool Enabled { get; set; }
+        [DispId(-513)]
+        uint ForeColor { get; set; }
+        [DispId(-512)]
+        stdole.StdFont Font { get; set; }
+        [DispId(-501)]
+        uint BackColor { get; set; }
+        [DispId(0)]
+        string _Text { get; set; }
+        [DispId(1)]
+        uint CaptionFocusColor { get; set; }
+        [DispId(2)]
+        uint FocusColor { get; set; }
+        [DispId(3)]
+        FocusBorder FocusBorder { get; set; }
+        [DispId(4)]
+        stdole.StdFont CaptionFont { get; set; }
+        [DispId(5)]
+        uint LightColor { get; set; }
+        [DispId(6)]
+        uint ShadowColor { get; set; }
+        [DispId(7)]
+        uint InputAreaColor { get; set; }
+        [DispId(8)]
+        uint BorderColor { get; set; }
+        [DispId(9)]
+        BorderStyle BorderStyle { get; set; }
+        [DispId(10)]
+        AlignmentH AlignmentH { get; set; }
+        [DispId(11)]
+        AlignmentV AlignmentV { get; set; }
+        [DispId(12)]
+        uint FixedColor { get; set; }
+        [DispId(13)]
+        short Pitch { get; set; }
+        [DispId(14)]
+        string BlankCharacter { get; set; }
+        [DispId(15)]
+        uint InputAreaBorderColor { get; set; }
+        [DispId(16)]
+        InputAreaBorder InputAreaBorder { get; set; }
+        [DispId(17)]
+        string InputString { get; set; }
+        [DispId(18)]
+        InputAreaStyle InputAreaStyle { get; set; }
+        [DispId(19)]
+        MousePointer MousePointer { get; set; }
+        [DispId(20)]
+        string Caption { get; set; }
+        [DispId(21)]
+        CaptionAlignmentH CaptionAlignmentH { get; set; }
+        [DispId(22)]
+        CaptionPosition CaptionPosition { get; set; }
+        [DispId(23)]
+        short CaptionRatio { get; set; }
+        [DispId(24)]
+        uint CaptionColor { get; set; }
+        [DispId(25)]
+        CaptionAlignmentV CaptionAlignmentV { get; set; }
+        [DispId(26)]
+        stdole.StdPicture MouseIcon { get; set; }
+        [DispId(27)]
+        short BorderWidth { get; set; }
+        [DispId(28)]
+        short InnerBorderWidth { get; set; }
+        [DispId(29)]
+        short OuterBorderWidth { get; set; }
+        [DispId(30)]
+        CaptionFocusBorder CaptionFocusBorder { get; set; }
+        [DispId(31)]
+        uint CaptionDisabledColor { get; set; }
+        [DispId(32)]
+        uint DisabledColor { get; set; }
+        [DispId(33)]
+        bool SelTextAtGotFocus { get; set; }
+        [DispId(34)]
+        Font3D Font3D { get; set; }
+        [DispId(35)]
+        bool TreatEnterAsTab { get; set; }
+        [DispId(36)]
+        bool LostFocusAtFullInput { get; set; }
+        [DispId(37)]
+        TabAction TabAction { get; set; }
+        [DispId(38)]
+        InputFormat InputFormat { get; set; }
+        [DispId(39)]
+        uint CaptionPointedColor { get; set; }
+        [DispId(40)]
+        LostFocusAtArrow LostFocusAtHorzArrow { get; set; }
+        [DispId(41)]
+        LostFocusAtArrow LostFocusAtVertArrow { get; set; }
+        [DispId(42)]
+        short CaptionSize { get; set; }
+        [DispId(43)]
+        LostFocusCause LostFocusCause { get; set; }
+        [DispId(44)]
+        bool Locked { get; set; }
+        [DispId(45)]
+        bool KillClickFocus { get; set; }
+        [DispId(46)]
+        bool CaptionAccelerator { get; set; }
+        [DispId(47)]
+        bool CaptionMultiLine { get; set; }
+        [DispId(48)]
+        CaptionDirection CaptionDirection { get; set; }
+        [DispId(49)]
+        bool EditFunction { get; set; }
+        [DispId(50)]
+        bool CausesFocusMovement { get; set; }
+        [DispId(51)]
+        OLEDragMode OLEDragMode { get; set; }
+        [DispId(52)]
+        OLEDropMode OLEDropMode { get; set; }
+        [DispId(53)]
+        CancelKey CancelKey { get; set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(54)]
         void SelectAll([In, Optional, MarshalAs(UnmanagedType.Struct)] object Cancel);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(55), TypeLibFunc((short) 0x40)]
@@ -17,6 +137,11 @@ namespace xZipNLib
         void GetPpgStatus([In] ref int lpStatus);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(58)]
         void OLEDrag();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(59)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_MenuCaption([In] short Index);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(59)]
+        void set_MenuCaption([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(60)]
         bool get_MenuEnabled([In] short Index);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(60)]

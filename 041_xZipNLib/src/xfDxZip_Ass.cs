@@ -135,81 +135,81 @@ namespace xZipNLib
 	//
 	// Events for Control: DxZipTx
 	//
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_ChangeTextEventHandler();
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_KeyDownEventHandler(
 		ref short KeyCode, 
 		short Shift);
 
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_KeyPressEventHandler(
 		ref short KeyAscii);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_KeyUpEventHandler(
 		ref short KeyCode, 
 		short Shift);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_ClickEventHandler();
 
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_DblClickEventHandler();
 	
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_MouseDownEventHandler(
 		short Button, 
 		short Shift, 
 		[ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, 
 		[ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_MouseMoveEventHandler(
 		short Button, 
 		short Shift, 
 		[ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, 
 		[ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_MouseUpEventHandler(
 		short Button, 
 		short Shift, 
 		[ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, 
 		[ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_ErrorInputEventHandler(
 		short KeyAscii);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_FocusMoveEventHandler(
 		ref bool Cancel);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_BeforePopupEventHandler(
 		ref bool Cancel);
 	
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_MenuClickedEventHandler( 
 		short MenuID);
 	
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_OLECompleteDragEventHandler( 
 		int Effect);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_OLEStartDragEventHandler(
 		[MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, 
 		ref int allowedeffects);
 	
-	[ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_OLEGiveFeedbackEventHandler(
 		ref int Effect, 
 		ref bool defaultcursors);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_OLEDragOverEventHandler(
 		[MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, 
 		ref int Effect, 
@@ -219,7 +219,7 @@ namespace xZipNLib
 		ref float y, 
 		short state);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxZipTxEvents_OLEDragDropEventHandler(
 		[MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, 
 		ref int Effect, 

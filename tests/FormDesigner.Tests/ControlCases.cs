@@ -7,6 +7,7 @@ namespace FormDesigner.Tests
         {
             new object[] { "AxxTextN", "xTextNLib._DxTextEvents_SinkHelper" },
             new object[] { "AxxTlBarN", "xTlBarNLib._DxTlBarEvents_SinkHelper" },
+            new object[] { "AxxZipN", "xZipNLib._DxZipTxEvents_SinkHelper" },
         };
     }
 }
