@@ -17,6 +17,9 @@ namespace FormDesigner.Tests
             new object[] { "AxxFieldN", "xFieldNLib._DxFieldEvents_SinkHelper" },
             new object[] { "AxxTimeN", "xTimeNLib._DxTimeEvents_SinkHelper" },
             new object[] { "AxyDateN", "yDateNLib._DyDateEvents_SinkHelper" },
+            new object[] { "AxxTextN", "xTextNLib._DxTextEvents_SinkHelper" },
+            new object[] { "AxxTlBarN", "xTlBarNLib._DxTlBarEvents_SinkHelper" },
+            new object[] { "AxxZipN", "xZipNLib._DxZipTxEvents_SinkHelper" },
         };
     }
 }
