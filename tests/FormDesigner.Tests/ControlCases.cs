@@ -6,6 +6,7 @@ namespace FormDesigner.Tests
         public static readonly object[][] Controls =
         {
             new object[] { "AxxNumN", "xNumNLib._DxNumEvents_SinkHelper" },
+            new object[] { "AxxTileN", null },
             new object[] { "AxxLabelN", "xLabelNLib._DxLabelEvents_SinkHelper" },
             new object[] { "AxxAcLblN", "xAcLblNLib._DxAcLblEvents_SinkHelper" },
             new object[] { "AxxCmdBtnN", "xCBtnNLib._DxCBtnEvents_SinkHelper" },

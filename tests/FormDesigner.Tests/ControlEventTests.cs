@@ -29,6 +29,7 @@ namespace FormDesigner.Tests
             foreach (MethodInfo method in events.GetMethods())
                 MulticasterRaisesEvent(wrapper, multicaster, method);
 
+            if (sinkHelperName == null) return; // an interop library with no events
             object sink = Activator.CreateInstance(Library.GetType(sinkHelperName, true), true);
             Type sinkEvents = sink.GetType().GetInterfaces().Single();
             foreach (MethodInfo method in sinkEvents.GetMethods())
