@@ -11,35 +11,6 @@ using xHookNLib;
 namespace Dalvafen.FormDesigner
 {
 
-    [Serializable()]
-    public class ExToolBoxItem : System.Drawing.Design.ToolboxItem
-    {
-        public ExToolBoxItem()
-            : base()
-        {
-        }
-        /// <devdoc>
-        ///    <para>
-        ///       Constructor. Creates a toolbox item for the given type with its own display name.
-        ///    </para>
-        /// </devdoc>
-        public ExToolBoxItem(Type type)
-            : base(type)
-        {
-            DisplayName = "DALVAFEN FD4.net xHook";
-        }
-
-        /// <devdoc>
-        ///    <para>
-        ///       Constructor. Constructs the object using serialization info. 
-        ///    </para>
-        /// </devdoc>
-        public ExToolBoxItem(SerializationInfo info, StreamingContext context)
-        {
-            Deserialize(info, context);
-        }
-    }
-
     [
     DefaultProperty("_MsgNo"),
         DefaultEvent("MsgHooked"),

@@ -30,7 +30,7 @@ namespace Dalvafen.FormDesigner
     // This member passes event calls to the container control's site.
     public virtual void MsgHooked(int msgNo, int hWnd, int wParam, int lParam) 
     {
-      xHookNLib._DxHookEvents_MsgHookedEvent e=new _DxHookEvents_MsgHookedEvent(msgNo, hWnd, wParam, lParam);
+      _DxHookEvents_MsgHookedEvent e=new _DxHookEvents_MsgHookedEvent(msgNo, hWnd, wParam, lParam);
       // The wrapper is passed as sender, so handlers see the hosting control rather than this
       // multicaster.
       this.parent.RaiseOnMsgHooked(this.parent, e);

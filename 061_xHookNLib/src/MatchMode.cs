@@ -1,0 +1,6 @@
+namespace xHookNLib
+{
+	public enum MatchMode
+	{
+	}
+}
