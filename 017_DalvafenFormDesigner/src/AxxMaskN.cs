@@ -11,7 +11,7 @@ namespace Dalvafen.FormDesigner
     [AxHost.ClsidAttribute("{99966ac0-5bc8-4d11-b17c-fe55403b1980}"), DesignTimeVisible(true)]
     public class AxxMaskN : AxHost
     {
-        private xMaskNLib.IMaskDual ocx;
+        private xMaskNLib._DxMask ocx;
         private AxxMaskNEventMulticaster eventMulticaster;
         private ConnectionPointCookie cookie;
 
@@ -2052,7 +2052,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_MenuCaption(index, pVal);
+            this.ocx[index] = pVal;
         }
 
         public virtual string get_MenuCaption(short index)
@@ -2061,7 +2061,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_MenuCaption(index);
+            return this.ocx[index];
         }
 
         public virtual void GetPpgStatus(ref int lpStatus)
@@ -2141,7 +2141,7 @@ namespace Dalvafen.FormDesigner
         {
             try
             {
-                this.ocx = (xMaskNLib.IMaskDual)this.GetOcx();
+                this.ocx = (xMaskNLib._DxMask)this.GetOcx();
             }
             catch
             {

@@ -28,6 +28,13 @@ namespace xMaskNLib
 			set;
 		}
 
+		[DispId(-515)]
+		int hWnd
+		{
+			[DispId(-515), MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
 		[DispId(-512)]
 		stdole.StdFont Font
 		{
