@@ -18,7 +18,7 @@ namespace Dalvafen.FormDesigner
 
         # region "Private Fields"
 
-        private IOptionDual ocx = null;
+        private _DxOption ocx = null;
         private AxxOptionNEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
        
@@ -1510,14 +1510,14 @@ namespace Dalvafen.FormDesigner
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
-            this.ocx.set_MenuCaption(index, pVal);
+            this.ocx[index] = pVal;
         }
 
         public virtual string get_MenuCaption(short index)
         {
             if ((this.ocx == null))
                 throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return this.ocx.get_MenuCaption(index);
+            return this.ocx[index];
         }
 
         public virtual void GetMenuItem(short index, ref string lpsMenuCaption, ref bool lpbEnabled, ref bool lpbHidden, ref bool lpbSeparator)
@@ -1585,7 +1585,7 @@ namespace Dalvafen.FormDesigner
         {
             try
             {
-                this.ocx = ((IOptionDual)(GetOcx()));
+                this.ocx = ((_DxOption)(GetOcx()));
             }
             catch (System.Exception)
             {

@@ -111,70 +111,53 @@ namespace xOptionNLib
     }
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_BeforePopupEventHandler([In] [Out] [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel);
 
-    [TypeLibType((short)0x10)]
     [ComVisible(false)]
     public delegate void _DxOptionEvents_ClickEventHandler();
 
-    [TypeLibType((short)0x10)]
     [ComVisible(false)]
     public delegate void _DxOptionEvents_CursorKeyDownEventHandler([In] [Out] [MarshalAs(UnmanagedType.I2)] ref short KeyCode, [In] [Out] [MarshalAs(UnmanagedType.I2)] ref short Shift);
 
-    [TypeLibType((short)0x10)]
     [ComVisible(false)]
     public delegate void _DxOptionEvents_CursorKeyUpEventHandler([In] [Out] [MarshalAs(UnmanagedType.I2)] ref short KeyCode, [In] [Out] [MarshalAs(UnmanagedType.I2)] ref short Shift);
 
-    [TypeLibType((short)0x10)]
     [ComVisible(false)]
     public delegate void _DxOptionEvents_FocusMoveEventHandler([In] [Out] [MarshalAs(UnmanagedType.VariantBool)] ref bool Cancel);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_KeyDownEventHandler([In] [Out] [MarshalAs(UnmanagedType.I2)] ref short KeyCode, [In] [MarshalAs(UnmanagedType.I2)] short Shift);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_KeyPressEventHandler([In] [Out] [MarshalAs(UnmanagedType.I2)] ref short KeyAscii);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_KeyUpEventHandler([In] [Out] [MarshalAs(UnmanagedType.I2)] ref short KeyCode, [In] [MarshalAs(UnmanagedType.I2)] short Shift);
 
-    [TypeLibType((short)0x10)]
     [ComVisible(false)]
     public delegate void _DxOptionEvents_MenuClickedEventHandler([In] [MarshalAs(UnmanagedType.I2)] short MenuID);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_MouseDownEventHandler([In] [MarshalAs(UnmanagedType.I2)] short Button, [In] [MarshalAs(UnmanagedType.I2)] short Shift, [In] [ComAliasName("stdole.OLE_XPOS_PIXELS")] [MarshalAs(UnmanagedType.I4)] int x, [In] [MarshalAs(UnmanagedType.I4)] [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_MouseMoveEventHandler([In] [MarshalAs(UnmanagedType.I2)] short Button, [MarshalAs(UnmanagedType.I2)] [In] short Shift, [MarshalAs(UnmanagedType.I4)] [ComAliasName("stdole.OLE_XPOS_PIXELS")] [In] int x, [MarshalAs(UnmanagedType.I4)] [ComAliasName("stdole.OLE_YPOS_PIXELS")] [In] int y);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_MouseUpEventHandler([MarshalAs(UnmanagedType.I2)] [In] short Button, [In] [MarshalAs(UnmanagedType.I2)] short Shift, [MarshalAs(UnmanagedType.I4)] [ComAliasName("stdole.OLE_XPOS_PIXELS")] [In] int x, [MarshalAs(UnmanagedType.I4)] [ComAliasName("stdole.OLE_YPOS_PIXELS")] [In] int y);
 
-    [TypeLibType((short)0x10)]
     [ComVisible(false)]
     public delegate void _DxOptionEvents_OLECompleteDragEventHandler([MarshalAs(UnmanagedType.I4)] [In] int Effect);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] [In] xCmnObjsN.DataObject data, [MarshalAs(UnmanagedType.I4)] [In] [Out] ref int Effect, [MarshalAs(UnmanagedType.I2)] [In] [Out] ref short Button, [In] [Out] [MarshalAs(UnmanagedType.I2)] ref short Shift, [In] [Out] [MarshalAs(UnmanagedType.R4)] ref float x, [In] [Out] [MarshalAs(UnmanagedType.R4)] ref float y);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] [In] DataObject data, [In] [Out] [MarshalAs(UnmanagedType.I4)] ref int Effect, [MarshalAs(UnmanagedType.I2)] [Out] [In] ref short Button, [Out] [In] [MarshalAs(UnmanagedType.I2)] ref short Shift, [MarshalAs(UnmanagedType.R4)] [In] [Out] ref float x, [MarshalAs(UnmanagedType.R4)] [In] [Out] ref float y, [In] [MarshalAs(UnmanagedType.I2)] short state);
 
     [ComVisible(false)]
-    [TypeLibType((short)0x10)]
     public delegate void _DxOptionEvents_OLEGiveFeedbackEventHandler([In] [Out] [MarshalAs(UnmanagedType.I4)] ref int Effect, [MarshalAs(UnmanagedType.VariantBool)] [In] [Out] ref bool defaultcursors);
 
-    [TypeLibType((short)0x10)]
     [ComVisible(false)]
     public delegate void _DxOptionEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] [In] DataObject data, ref int allowedeffects);
 }

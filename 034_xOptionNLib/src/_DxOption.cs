@@ -95,6 +95,9 @@ namespace xOptionNLib
         [DispId(0x1a)]
         bool HalfToneColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1a)] set; }
 
+        [DispId(-515)]
+        int hWnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] get; }
+
         [DispId(0x1b)]
         short InnerBorderWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)] set; }
 

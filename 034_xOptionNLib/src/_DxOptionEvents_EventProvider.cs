@@ -1252,10 +1252,10 @@ namespace xOptionNLib {
         ///<para>Finalization implementation.</para>
         /// </summary>
         public void Dispose() {
-            // Runs the instance's Finalize method at once, on the calling thread.
-            Finalize();
-            // Since Finalize has just run, SuppressFinalize asks the runtime not to run this
-            // object's finalizer again during collection.
+            // Runs the finalizer's cleanup at once, on the calling thread.
+            Cleanup();
+            // Since the cleanup has just run, SuppressFinalize asks the runtime not to run this
+            // object's finalizer during collection.
             System.GC.SuppressFinalize(this);
         }
         #endregion
