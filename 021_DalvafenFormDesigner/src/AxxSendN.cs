@@ -15,7 +15,7 @@ namespace Dalvafen.FormDesigner
 	 public class AxxSendN: System.Windows.Forms.AxHost
 	{
 		#pragma warning disable 414
-		private xSendNLib.ISendDual ocx = null;
+		private xSendNLib._DxSend ocx = null;
 		#pragma warning restore 414
 	
 		private AxxSendNEventMulticaster eventMulticaster;
@@ -170,13 +170,13 @@ namespace Dalvafen.FormDesigner
 		public virtual void set_TargetList(short index, int pVal)
 		{
 			if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("set_TargetList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			ocx.set_TargetList(index, pVal);
+			ocx[index] = pVal;
 		}
 	
 		public virtual int get_TargetList(short index)
 		{
 			if (ocx == null) throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_TargetList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.get_TargetList(index);
+			return ocx[index];
 		}
 	
 		public virtual void OLEDrag()
@@ -1331,7 +1331,7 @@ namespace Dalvafen.FormDesigner
 		{
 			try
 			{
-				this.ocx = (xSendNLib.ISendDual) this.GetOcx();
+				this.ocx = (xSendNLib._DxSend) this.GetOcx();
 			}
 			catch ( System.Exception e )
 			{

@@ -50,63 +50,63 @@ namespace xSendNLib
         void BeforePopup(ref bool Cancel);
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_AfterSentEventHandler(int Result);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_AfterSentListEventHandler(short ListIndex, int Result);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_BeforePopupEventHandler(ref bool Cancel);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_BeforeSendEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_BeforeSendListEventHandler(short index);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_ClickEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_DblClickEventHandler();
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_FocusMoveEventHandler(ref bool Cancel);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_KeyPressEventHandler(ref short KeyAscii);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_MenuClickedEventHandler(short MenuID);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_MouseDownEventHandler(short Button, short Shift, [In, ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [In, ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_MouseMoveEventHandler(short Button, short Shift, [In, ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [In, ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_MouseUpEventHandler(short Button, short Shift, [In, ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [In, ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_OLECompleteDragEventHandler(int Effect);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_OLEDragDropEventHandler([In, MarshalAs(UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_OLEDragOverEventHandler([In, MarshalAs(UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _DxSendEvents_OLEStartDragEventHandler([In, MarshalAs(UnmanagedType.Interface)] DataObject data, ref int allowedeffects);
 }

@@ -1626,12 +1626,12 @@ namespace xSendNLib
         }
         
         /// <summary>
-        /// Calls Finalize directly, then calls SuppressFinalize so the collector does not queue
-        /// this instance to run it again.
+        /// Runs the finalizer's cleanup directly, then calls SuppressFinalize so the collector does
+        /// not queue this instance to run it again.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -37,6 +37,11 @@ namespace xSendNLib
             get;
             set;
         }
+        [DispId(-515)]
+        int hWnd
+        {
+            get;
+        }
         [DispId(1)]
         bool Button
         {

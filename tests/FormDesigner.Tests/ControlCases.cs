@@ -5,6 +5,7 @@ namespace FormDesigner.Tests
     {
         public static readonly object[][] Controls =
         {
+            new object[] { "AxxSendN", "xSendNLib._DxSendEvents_SinkHelper" },
             new object[] { "AxxOptionN", "xOptionNLib._DxOptionEvents_SinkHelper" },
             new object[] { "AxxMaskN", "xMaskNLib._DxMaskEvents_SinkHelper" },
         };
