@@ -21,6 +21,9 @@ namespace FormDesigner.Tests
             new object[] { "AxxTextN", "xTextNLib._DxTextEvents_SinkHelper" },
             new object[] { "AxxTlBarN", "xTlBarNLib._DxTlBarEvents_SinkHelper" },
             new object[] { "AxxZipN", "xZipNLib._DxZipTxEvents_SinkHelper" },
+            new object[] { "AxxSendN", "xSendNLib._DxSendEvents_SinkHelper" },
+            new object[] { "AxxOptionN", "xOptionNLib._DxOptionEvents_SinkHelper" },
+            new object[] { "AxxMaskN", "xMaskNLib._DxMaskEvents_SinkHelper" },
         };
     }
 }
