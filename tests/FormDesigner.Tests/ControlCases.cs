@@ -7,6 +7,7 @@ namespace FormDesigner.Tests
         {
             new object[] { "AxxNumN", "xNumNLib._DxNumEvents_SinkHelper" },
             new object[] { "AxxTileN", null },
+            new object[] { "AxxHookN", null },
             new object[] { "AxxLabelN", "xLabelNLib._DxLabelEvents_SinkHelper" },
             new object[] { "AxxAcLblN", "xAcLblNLib._DxAcLblEvents_SinkHelper" },
             new object[] { "AxxCmdBtnN", "xCBtnNLib._DxCBtnEvents_SinkHelper" },
