@@ -24,6 +24,9 @@ namespace xDropNLib
         [DispId(-512)]
         StdFont Font { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-512)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-512)] set; }
 
+        [DispId(-515)]
+        int hWnd { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(-515)] get; }
+
         [DispId(9)]
         int ListIndex { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(9)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(9)] set; }
 

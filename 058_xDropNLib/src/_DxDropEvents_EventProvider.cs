@@ -1168,12 +1168,12 @@ namespace xDropNLib
 		}
 
 		/// <summary>
-		/// Calls Finalize directly and then tells the garbage collector not to run the finalizer
-		/// again, so that cleanup runs only once for this instance.
+		/// Runs the finalizer's cleanup directly and then tells the garbage collector not to run the
+		/// finalizer again, so that cleanup runs only once for this instance.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

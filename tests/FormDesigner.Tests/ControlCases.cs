@@ -5,6 +5,7 @@ namespace FormDesigner.Tests
     {
         public static readonly object[][] Controls =
         {
+            new object[] { "AxxDropN", "xDropNLib._DxDropEvents_SinkHelper" },
         };
     }
 }
