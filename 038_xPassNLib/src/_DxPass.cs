@@ -13,6 +13,8 @@ namespace xPassNLib
         bool Enabled { [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-514)] set; }
         [DispId(-512)]
         stdole.StdFont Font { [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)][return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-512)][param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(-515)]
+        int hWnd { [MethodImpl(MethodImplOptions.InternalCall), DispId(-515)] get; }
         [DispId(-513)]
         uint ForeColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)][return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(-513)][param: ComAliasName("stdole.OLE_COLOR")] set; }
         [DispId(-517)]

@@ -1256,10 +1256,10 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
         // IDispose
         public void Dispose()
         {
-            // Runs the finalization logic at once rather than waiting for the garbage collector.
+            // Runs the finalizer's cleanup at once rather than waiting for the garbage collector.
             // GC.SuppressFinalize afterwards keeps the runtime from running it a second time for
             // this object.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
 }

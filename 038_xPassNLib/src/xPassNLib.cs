@@ -102,25 +102,20 @@ namespace xPassNLib {
     }
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_ChangeTextEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_ClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_DblClickEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_KeyDownEventHandler(
                 ref short KeyCode, 
                 short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_MouseDownEventHandler(
                 short Button, 
                 short Shift, 
@@ -128,13 +123,11 @@ namespace xPassNLib {
                 [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_KeyUpEventHandler(
                 ref short KeyCode, 
                 short Shift);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_MouseMoveEventHandler(
                 short Button, 
                 short Shift, 
@@ -142,11 +135,9 @@ namespace xPassNLib {
                 [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_KeyPressEventHandler(ref short KeyAscii);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_MouseUpEventHandler(
                 short Button, 
                 short Shift, 
@@ -154,39 +145,31 @@ namespace xPassNLib {
                 [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_EnterKeyEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_FocusMoveEventHandler(ref bool Cancel);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_BeforePopupEventHandler(ref bool Cancel);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_MenuClickedEventHandler(short MenuID);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_OLECompleteDragEventHandler(int Effect);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_OLEStartDragEventHandler(
                 [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, 
                 ref int allowedeffects);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_OLEGiveFeedbackEventHandler(
                 ref int Effect, 
                 ref bool defaultcursors);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_OLEDragOverEventHandler(
                 [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, 
                 ref int Effect, 
@@ -197,7 +180,6 @@ namespace xPassNLib {
                 short state);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_OLEDragDropEventHandler(
                 [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] xCmnObjsN.DataObject data, 
                 ref int Effect, 
@@ -207,7 +189,6 @@ namespace xPassNLib {
                 ref float y);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _DxPassEvents_InputPastEndEventHandler();
 }
 #pragma warning restore 1591

@@ -6,6 +6,7 @@ namespace FormDesigner.Tests
         public static readonly object[][] Controls =
         {
             new object[] { "AxxDropN", "xDropNLib._DxDropEvents_SinkHelper" },
+            new object[] { "AxxPassN", "xPassNLib._DxPassEvents_SinkHelper" },
         };
     }
 }
