@@ -1,6 +1,6 @@
 /*
  * Hosts a COM time-entry control inside a Windows Forms AxHost so it can sit on a form and in the
- * designer, forwarding each property and method to the control's dual interface held in ocx and
+ * designer, forwarding each property and method to the control's _DyTime interface held in ocx and
  * re-raising the control's events as .NET events. AttachInterfaces fills ocx from GetOcx, and
  * CreateSink then connects a sink object built around this wrapper to the control's event
  * interface through a connection point; DetachSink disconnects that link. Until ocx is set, nearly
@@ -36,7 +36,7 @@ namespace Dalvafen.FormDesigner
         /// Typed view of the live COM control. It is null until AttachInterfaces succeeds, and
         /// every guard in this class tests it before touching the control.
         /// </summary>
-        private yTimeNLib.IYTimeDual ocx = null;
+        private yTimeNLib._DyTime ocx = null;
 		/// <summary>
 		/// Sink object that receives the control's events. Keeping it in a field keeps it reachable
 		/// for as long as the connection made in CreateSink is in place.
@@ -2573,7 +2573,7 @@ namespace Dalvafen.FormDesigner
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             // Forwards index and text.
-            ocx.set_MenuCaption(index, pVal);
+            ocx[index] = pVal;
         }
     
         /// <summary>
@@ -2584,7 +2584,7 @@ namespace Dalvafen.FormDesigner
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             // Returns the control's string directly.
-            return ocx.get_MenuCaption(index);
+            return ocx[index];
         }
     
         /// <summary>
@@ -3260,9 +3260,9 @@ namespace Dalvafen.FormDesigner
             // InvalidActiveXStateException on later calls.
             try
             {
-                // GetOcx returns the underlying COM object, which is cast to the control's dual
-                // interface.
-                ocx = (yTimeNLib.IYTimeDual)GetOcx();
+                // GetOcx returns the underlying COM object, which is cast to the control's _DyTime
+                // interface, the one that holds every property.
+                ocx = (yTimeNLib._DyTime)GetOcx();
             }
             catch (Exception e)
             {

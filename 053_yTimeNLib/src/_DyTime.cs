@@ -813,6 +813,13 @@ namespace yTimeNLib {
             set ;
         }
         
+        [DispIdAttribute(-515)]
+        int hWnd {
+            [DispIdAttribute(-515)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get ;
+        }
+        
         [DispIdAttribute(75)]
         [TypeLibFuncAttribute(((short)(64)))]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -53,66 +53,66 @@ namespace yTimeNLib
         void OLECompleteDrag(int effect);
     }
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_BeforePopupEventHandler(ref bool Cancel);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_ChangeValueEventHandler();
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_ClickEventHandler();
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_DblClickEventHandler();
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_ErrorInputEventHandler();
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_FocusMoveEventHandler(ref bool Cancel);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_KeyPressEventHandler(ref short KeyAscii);
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_MenuClickedEventHandler(short MenuID);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_OLECompleteDragEventHandler(int effect);
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject data, ref int effect, ref short Button, ref short Shift, ref float x, ref float y);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject data, ref int effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_OLEGiveFeedbackEventHandler(ref int effect, ref bool defaultcursors);
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject data, ref int allowedeffects);
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_OutofRangeEventHandler();
 
-    [TypeLibType((short) 16), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_SpinDownEventHandler();
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false)]
     public delegate void _DyTimeEvents_SpinUpEventHandler();
 }

@@ -7,6 +7,7 @@ namespace FormDesigner.Tests
         {
             new object[] { "AxxDropN", "xDropNLib._DxDropEvents_SinkHelper" },
             new object[] { "AxxPassN", "xPassNLib._DxPassEvents_SinkHelper" },
+            new object[] { "AxyTimeN", "yTimeNLib._DyTimeEvents_SinkHelper" },
         };
     }
 }
