@@ -25,6 +25,9 @@ namespace FormDesigner.Tests
             new object[] { "AxxSendN", "xSendNLib._DxSendEvents_SinkHelper" },
             new object[] { "AxxOptionN", "xOptionNLib._DxOptionEvents_SinkHelper" },
             new object[] { "AxxMaskN", "xMaskNLib._DxMaskEvents_SinkHelper" },
+            new object[] { "AxxDropN", "xDropNLib._DxDropEvents_SinkHelper" },
+            new object[] { "AxxPassN", "xPassNLib._DxPassEvents_SinkHelper" },
+            new object[] { "AxyTimeN", "yTimeNLib._DyTimeEvents_SinkHelper" },
         };
     }
 }
