@@ -36,6 +36,26 @@ namespace FormDesigner.Tests
                 SinkCallsDelegate(sink, method);
         }
 
+        // With no control behind it, each property of the wrapper throws InvalidActiveXStateException
+        // or falls back to the base control, as its code says; nothing else escapes.
+        [Theory]
+        [MemberData(nameof(ControlCases.Controls), MemberType = typeof(ControlCases))]
+        public void UnattachedWrapperPropertiesThrowInvalidActiveXStateOrFallBack(string wrapperName, string sinkHelperName)
+        {
+            Type wrapperType = Library.GetType("Dalvafen.FormDesigner." + wrapperName, true);
+            object wrapper = Activator.CreateInstance(wrapperType);
+            foreach (PropertyInfo property in wrapperType.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                if (property.GetIndexParameters().Length > 0 || property.GetMethod == null) continue;
+                try { property.GetValue(wrapper); }
+                catch (TargetInvocationException e)
+                {
+                    Assert.True(e.InnerException is System.Windows.Forms.AxHost.InvalidActiveXStateException,
+                        wrapperName + "." + property.Name + ": " + e.InnerException);
+                }
+            }
+        }
+
         static void MulticasterRaisesEvent(object wrapper, object multicaster, MethodInfo method)
         {
             Type wrapperType = wrapper.GetType();
