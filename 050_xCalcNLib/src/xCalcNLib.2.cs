@@ -136,119 +136,102 @@ namespace xCalcNLib
     /// <summary>
     ///  Represents the method that handles the _ChangeValue event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_ChangeValueEventHandler();
 
     /// <summary>
     ///  Represents the method that handles the _Click event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_ClickEventHandler();
 
     /// <summary>
     ///  Represents the method that handles the _DblClick event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_DblClickEventHandler();
 
     /// <summary>
     ///  Represents the method that handles the _KeyDown event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
     /// <summary>
     ///  Represents the method that handles the _KeyPress event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_KeyPressEventHandler(ref short KeyAscii);
 
     /// <summary>
     ///  Represents the method that handles the _KeyUp event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
     /// <summary>
     ///  Represents the method that handles the _MouseDown event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
     /// <summary>
     ///  Represents the method that handles the _MouseMove event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
     /// <summary>
     ///  Represents the method that handles the _MouseUp event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
     /// <summary>
     ///  Represents the method that handles the _FocusMove event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_FocusMoveEventHandler(ref bool Cancel);
 
     /// <summary>
     ///  Represents the method that handles the _BeforePopup event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_BeforePopupEventHandler(ref bool Cancel);
 
     /// <summary>
     ///  Represents the method that handles the _MenuClicked event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_MenuClickedEventHandler(short MenuID);
 
     /// <summary>
     ///  Represents the method that handles the _OLECompleteDrag event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_OLECompleteDragEventHandler(int Effect);
 
     /// <summary>
     ///  Represents the method that handles the _OLEDragDrop event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
 
     /// <summary>
     ///  Represents the method that handles the _OLEDragOver event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
 
     /// <summary>
     ///  Represents the method that handles the _OLEGiveFeedback event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
 
     /// <summary>
     ///  Represents the method that handles the _OLEStartDrag event of _DxCalc.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DxCalcEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int allowedeffects);
 }

@@ -5,6 +5,7 @@ namespace FormDesigner.Tests
     {
         public static readonly object[][] Controls =
         {
+            new object[] { "AxxCalcN", "xCalcNLib._DxCalcEvents_SinkHelper" },
         };
     }
 }
