@@ -18,7 +18,7 @@ namespace Dalvafen.FormDesigner
     [System.ComponentModel.ToolboxItemAttribute(typeof(ExToolBoxItem))]
     public class AxxCheckN : AxHost
     {
-        private ICheckDual ocx;
+        private _DxCheck ocx;
         private AxxCheckNEventMulticaster eventMulticaster;
         private ConnectionPointCookie cookie;
         public AxxCheckN() : 
@@ -1803,7 +1803,7 @@ namespace Dalvafen.FormDesigner
         [System.ComponentModel.BindableAttribute(BindableSupport.Yes)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.StdFont")]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public override Font Font
+        public override System.Drawing.Font Font
         {
             get
             {
@@ -1833,7 +1833,7 @@ namespace Dalvafen.FormDesigner
         [System.ComponentModel.BrowsableAttribute(false)]
         [System.ComponentModel.BindableAttribute(BindableSupport.Yes)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.StdFont")]
-        public virtual Font CtlFont
+        public virtual System.Drawing.Font CtlFont
         {
             get
             {
@@ -1979,7 +1979,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("set_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.set_MenuCaption(index, pVal);
+            this.ocx[index] = pVal;
         }
 
         public virtual string get_MenuCaption(short index)
@@ -1988,7 +1988,7 @@ namespace Dalvafen.FormDesigner
             {
                 throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_MenuCaption(index);
+            return this.ocx[index];
         }
 
         public virtual void GetMenuItem(short index, ref string lpsMenuCaption, ref bool lpbEnabled, ref bool lpbHidden, ref bool lpbSeparator)
@@ -2054,7 +2054,7 @@ namespace Dalvafen.FormDesigner
         {
             try
             {
-                this.ocx = ((ICheckDual)(this.GetOcx()));
+                this.ocx = ((_DxCheck)(this.GetOcx()));
             }
             catch (Exception ex)
             {

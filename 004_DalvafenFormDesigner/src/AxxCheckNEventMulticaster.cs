@@ -30,7 +30,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void BeforePopup(ref bool cancel)
         {
-            xCheckNLib._DxCheckEvents_BeforePopupEvent e = new xCheckNLib._DxCheckEvents_BeforePopupEvent(cancel);
+            _DxCheckEvents_BeforePopupEvent e = new _DxCheckEvents_BeforePopupEvent(cancel);
             this.parent.RaiseOnBeforePopup(this.parent, e);
             cancel = ((bool)((bool)e.cancel));
         }
@@ -40,7 +40,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void MenuClicked(Int16 menuID)
         {
-            xCheckNLib._DxCheckEvents_MenuClickedEvent e = new xCheckNLib._DxCheckEvents_MenuClickedEvent(menuID);
+            _DxCheckEvents_MenuClickedEvent e = new _DxCheckEvents_MenuClickedEvent(menuID);
             this.parent.RaiseOnMenuClicked(this.parent, e);
         }
 
@@ -50,7 +50,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void CursorKeyUp(ref Int16 keyCode, ref Int16 shift)
         {
-            xCheckNLib._DxCheckEvents_CursorKeyUpEvent e = new xCheckNLib._DxCheckEvents_CursorKeyUpEvent(keyCode, shift);
+            _DxCheckEvents_CursorKeyUpEvent e = new _DxCheckEvents_CursorKeyUpEvent(keyCode, shift);
             this.parent.RaiseOnCursorKeyUp(this.parent, e);
             keyCode = ((short)((short)e.keyCode));
             shift = ((short)((short)e.shift));
@@ -58,7 +58,7 @@ namespace Dalvafen.FormDesigner
 
         public virtual void CursorKeyDown(ref Int16 keyCode, ref Int16 shift)
         {
-            xCheckNLib._DxCheckEvents_CursorKeyDownEvent e = new xCheckNLib._DxCheckEvents_CursorKeyDownEvent(keyCode, shift);
+            _DxCheckEvents_CursorKeyDownEvent e = new _DxCheckEvents_CursorKeyDownEvent(keyCode, shift);
             this.parent.RaiseOnCursorKeyDown(this.parent, e);
             keyCode = ((short)((short)e.keyCode));
             shift = ((short)((short)e.shift));
@@ -71,7 +71,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void OLEDragDrop(xCmnObjsN.DataObject data, ref int effect, ref Int16 button, ref Int16 shift, ref float x, ref float y)
         {
-            xCheckNLib._DxCheckEvents_OLEDragDropEvent e = new xCheckNLib._DxCheckEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+            _DxCheckEvents_OLEDragDropEvent e = new _DxCheckEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
             this.parent.RaiseOnOLEDragDrop(this.parent, e);
             effect = ((int)((int)e.effect));
             button = ((short)((short)e.button));
@@ -85,7 +85,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void OLEDragOver(xCmnObjsN.DataObject data, ref int effect, ref Int16 button, ref Int16 shift, ref float x, ref float y, Int16 state)
         {
-            xCheckNLib._DxCheckEvents_OLEDragOverEvent e = new xCheckNLib._DxCheckEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+            _DxCheckEvents_OLEDragOverEvent e = new _DxCheckEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
             this.parent.RaiseOnOLEDragOver(this.parent, e);
             effect = ((int)((int)e.effect));
             button = ((short)((short)e.button));
@@ -99,7 +99,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void OLEGiveFeedback(ref int effect, ref bool defaultcursors)
         {
-            xCheckNLib._DxCheckEvents_OLEGiveFeedbackEvent e = new xCheckNLib._DxCheckEvents_OLEGiveFeedbackEvent(effect, defaultcursors);
+            _DxCheckEvents_OLEGiveFeedbackEvent e = new _DxCheckEvents_OLEGiveFeedbackEvent(effect, defaultcursors);
             this.parent.RaiseOnOLEGiveFeedback(this.parent, e);
             effect = ((int)((int)e.effect));
             defaultcursors = ((bool)((bool)e.defaultcursors));
@@ -110,7 +110,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void OLEStartDrag(xCmnObjsN.DataObject data, ref int allowedeffects)
         {
-            xCheckNLib._DxCheckEvents_OLEStartDragEvent e = new xCheckNLib._DxCheckEvents_OLEStartDragEvent(data, allowedeffects);
+            _DxCheckEvents_OLEStartDragEvent e = new _DxCheckEvents_OLEStartDragEvent(data, allowedeffects);
             this.parent.RaiseOnOLEStartDrag(this.parent, e);
             allowedeffects = ((int)((int)e.allowedeffects));
         }
@@ -120,7 +120,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void OLECompleteDrag(Int32 effect)
         {
-            xCheckNLib._DxCheckEvents_OLECompleteDragEvent e = new xCheckNLib._DxCheckEvents_OLECompleteDragEvent(effect);
+            _DxCheckEvents_OLECompleteDragEvent e = new _DxCheckEvents_OLECompleteDragEvent(effect);
             this.parent.RaiseOnOLECompleteDrag(this.parent, e);
         }
 
@@ -129,7 +129,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void FocusMove(ref bool cancel)
         {
-            xCheckNLib._DxCheckEvents_FocusMoveEvent e = new xCheckNLib._DxCheckEvents_FocusMoveEvent(cancel);
+            _DxCheckEvents_FocusMoveEvent e = new _DxCheckEvents_FocusMoveEvent(cancel);
             this.parent.RaiseOnFocusMove(this.parent, e);
             cancel = ((bool)((bool)e.cancel));
         }
@@ -140,19 +140,19 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void MouseUp(System.Int16 button, System.Int16 shift, System.Int32 x, System.Int32 y)
         {
-            xCheckNLib._DxCheckEvents_MouseUpEvent e = new xCheckNLib._DxCheckEvents_MouseUpEvent(button, shift, x, y);
+            _DxCheckEvents_MouseUpEvent e = new _DxCheckEvents_MouseUpEvent(button, shift, x, y);
             this.parent.RaiseOnMouseUpEvent(this.parent, e);
         }
 
         public virtual void MouseMove(System.Int16 button, System.Int16 shift, System.Int32 x, System.Int32 y)
         {
-            xCheckNLib._DxCheckEvents_MouseMoveEvent e = new xCheckNLib._DxCheckEvents_MouseMoveEvent(button, shift, x, y);
+            _DxCheckEvents_MouseMoveEvent e = new _DxCheckEvents_MouseMoveEvent(button, shift, x, y);
             this.parent.RaiseOnMouseMoveEvent(this.parent, e);
         }
 
         public virtual void MouseDown(System.Int16 button, System.Int16 shift, System.Int32 x, System.Int32 y)
         {
-            xCheckNLib._DxCheckEvents_MouseDownEvent e = new xCheckNLib._DxCheckEvents_MouseDownEvent(button, shift, x, y);
+            _DxCheckEvents_MouseDownEvent e = new _DxCheckEvents_MouseDownEvent(button, shift, x, y);
             this.parent.RaiseOnMouseDownEvent(this.parent, e);
         }
 
@@ -161,7 +161,7 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void KeyUp(ref System.Int16 keyCode, System.Int16 shift)
         {
-            xCheckNLib._DxCheckEvents_KeyUpEvent e = new xCheckNLib._DxCheckEvents_KeyUpEvent(keyCode, shift);
+            _DxCheckEvents_KeyUpEvent e = new _DxCheckEvents_KeyUpEvent(keyCode, shift);
             this.parent.RaiseOnKeyUpEvent(this.parent, e);
             keyCode = ((short)((short)e.keyCode));
         }
@@ -171,14 +171,14 @@ namespace Dalvafen.FormDesigner
         /// </summary>
         public virtual void KeyPress(ref System.Int16 keyAscii)
         {
-            xCheckNLib._DxCheckEvents_KeyPressEvent e = new xCheckNLib._DxCheckEvents_KeyPressEvent(keyAscii);
+            _DxCheckEvents_KeyPressEvent e = new _DxCheckEvents_KeyPressEvent(keyAscii);
             this.parent.RaiseOnKeyPressEvent(this.parent, e);
             keyAscii = ((short)((short)e.keyAscii));
         }
 
         public virtual void KeyDown(ref System.Int16 keyCode, System.Int16 shift)
         {
-            xCheckNLib._DxCheckEvents_KeyDownEvent e = new xCheckNLib._DxCheckEvents_KeyDownEvent(keyCode, shift);
+            _DxCheckEvents_KeyDownEvent e = new _DxCheckEvents_KeyDownEvent(keyCode, shift);
             this.parent.RaiseOnKeyDownEvent(this.parent, e);
             keyCode = ((short)((short)e.keyCode));
         }

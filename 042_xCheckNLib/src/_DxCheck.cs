@@ -8,6 +8,8 @@ namespace xCheckNLib
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("88ADE114-CDCB-40A6-B368-54A43B90D24C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DxCheck
     {
+        [DispId(-515)]
+        int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(-514)]
         bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [param: In] [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(-520)]

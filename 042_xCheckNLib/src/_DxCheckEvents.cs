@@ -60,54 +60,54 @@ namespace xCheckNLib
 		void BeforePopup(ref bool Cancel);
 	}
 
-	[ComVisible(false), TypeLibType((short)16)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_BeforePopupEventHandler(ref bool Cancel);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_ClickEventHandler();
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_CursorKeyDownEventHandler(ref short KeyCode, ref short Shift);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_CursorKeyUpEventHandler(ref short KeyCode, ref short Shift);
 
-	[ComVisible(false), TypeLibType((short)16)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_FocusMoveEventHandler(ref bool Cancel);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_KeyPressEventHandler(ref short KeyAscii);
 
-	[ComVisible(false), TypeLibType((short)16)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_MenuClickedEventHandler(short MenuID);
 
-	[ComVisible(false), TypeLibType((short)16)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType((short)16)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[ComVisible(false), TypeLibType((short)16)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_OLECompleteDragEventHandler(int Effect);
 
-	[ComVisible(false), TypeLibType((short)16)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
 
-	[TypeLibType((short)16), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _DxCheckEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] xCmnObjsN.DataObject data, ref int allowedeffects);
 }

@@ -6,6 +6,7 @@ namespace FormDesigner.Tests
         public static readonly object[][] Controls =
         {
             new object[] { "AxxCalcN", "xCalcNLib._DxCalcEvents_SinkHelper" },
+            new object[] { "AxxCheckN", "xCheckNLib._DxCheckEvents_SinkHelper" },
         };
     }
 }

@@ -1,0 +1,6 @@
+namespace xCheckNLib
+{
+	public enum Value
+	{
+	}
+}
