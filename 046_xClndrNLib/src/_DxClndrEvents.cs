@@ -45,4 +45,55 @@ namespace xClndrNLib
         [DispId(10)]
         void OLEDragDrop([MarshalAs(UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
     }
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_ChangeCursorEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_ClickEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_KeyPressEventHandler(ref short KeyAscii);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_ChangeMonthEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_FocusMoveEventHandler(ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_BeforePopupEventHandler(ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_MenuClickedEventHandler(short MenuID);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_OLECompleteDragEventHandler(int Effect);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_OLEStartDragEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject data, ref int allowedeffects);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_OLEDragOverEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short state);
+
+    [ComVisible(false)]
+    public delegate void _DxClndrEvents_OLEDragDropEventHandler([MarshalAs(UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
 }

@@ -964,12 +964,12 @@ namespace xClndrNLib
 
 
 		/// <summary>
-		/// Calls this type's Finalize method directly, then tells the garbage collector not to run
+		/// Runs the same cleanup as the finalizer, then tells the garbage collector not to run
 		/// the finalizer on this object when it is collected.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
