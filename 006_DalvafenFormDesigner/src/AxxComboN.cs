@@ -34,7 +34,7 @@ namespace Dalvafen.FormDesigner
 		/// it stays null if the cast there fails. Every forwarding member tests it before touching
 		/// the control.
 		/// </summary>
-		private xComboNLib.IComboDual ocx = null;
+		private xComboNLib._DXCombo ocx = null;
 		/// <summary>
 		/// Sink object handed to the control's connection point. CreateSink creates it and gives it
 		/// this wrapper.
@@ -3393,7 +3393,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null )
 				throw new AxHost.InvalidActiveXStateException("set_ListField",AxHost.ActiveXInvokeKind.MethodInvoke);
-			ocx.set_ListField(index, pVal);
+			ocx[index] = pVal;
 		}
 		
 		/// <summary>
@@ -3403,7 +3403,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null )
 				throw new AxHost.InvalidActiveXStateException("get_ListField",AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.get_ListField(index);
+			return ocx[index];
 		}
 		
 		/// <summary>
@@ -3554,13 +3554,13 @@ namespace Dalvafen.FormDesigner
 		/// </summary>
 		protected override void AttachInterfaces()
 		{
-			// If the object does not implement IComboDual, the exception is discarded and ocx
+			// If the object does not implement _DXCombo, the exception is discarded and ocx
 			// stays null. Later calls then throw InvalidActiveXStateException instead of failing
 			// here.
 			try {
 				// GetOcx returns the created control object, and this cast is what makes every
 				// forwarding member usable.
-				ocx = (xComboNLib.IComboDual)GetOcx();
+				ocx = (xComboNLib._DXCombo)GetOcx();
 			} 
 			catch(Exception) 
 			{

@@ -5,6 +5,80 @@ using System.Windows.Forms;
 namespace xComboNLib
 {
     #region Enums
+    public enum InputAreaBorder
+    {
+        fdipab_None = 0,
+        fdipab_2D = 1,
+        fdipab_3D = 2
+    }
+    public enum ItemBorder
+    {
+        fdib_None = 0,
+        fdib_ThinSolid = 1,
+        fdib_BoldSolid = 2,
+        fdib_DoubleSolid = 3,
+        fdib_ShallowConcave = 4,
+        fdib_DeepConcave = 5,
+        fdib_DoubleConcave = 6,
+        fdib_LowConvex = 7,
+        fdib_HighConvex = 8,
+        fdib_DoubleConvex = 9,
+        fdib_ThinConcave = 10,
+        fdib_BoldConcave = 11,
+        fdib_ThinConvex = 12,
+        fdib_BoldConvex = 13
+    }
+    public enum ItemVertBorder
+    {
+        fdivb_None = 0,
+        fdivb_Solid = 1,
+        fdivb_Bold = 2,
+        fdivb_Double = 3,
+        fdivb_Inherit = 4
+    }
+    public enum LostFocusAtArrow
+    {
+        fdlf_On = 0,
+        fdlf_Off = 1,
+        fdlf_BothEnds = 2
+    }
+    public enum LostFocusCause
+    {
+        fdlfc_Normal = 0,
+        fdlfc_LeftArrow = 1,
+        fdlfc_RightArrow = 2,
+        fdlfc_UpArrow = 3,
+        fdlfc_DownArrow = 4,
+        fdlfc_Enter = 5,
+        fdlfc_Finish = 6
+    }
+    public enum MaskMode
+    {
+        fdmm_None = 0,
+        fdmm_Jump = 1,
+        fdmm_Enable = 2,
+        fdmm_Disable = 3
+    }
+    public enum MousePointer
+    {
+        fdmp_Default = 0,
+        fdmp_Arrow = 1,
+        fdmp_Cross = 2,
+        fdmp_IBeam = 3,
+        fdmp_Icon = 4,
+        fdmp_SizeAll = 5,
+        fdmp_SizeNESW = 6,
+        fdmp_SizeNS = 7,
+        fdmp_SizeNWES = 8,
+        fdmp_SizeWE = 9,
+        fdmp_UpArrow = 10,
+        fdmp_WaitCursor = 11,
+        fdmp_No = 12,
+        fdmp_AppStarting = 13,
+        fdmp_Help = 14,
+        fdmp_Size8 = 15,
+        fdmp_Custom = 99
+    }
     public enum OLEDragMode
     {
         fdodrag_Manual = 0,

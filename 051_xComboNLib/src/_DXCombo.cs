@@ -12,6 +12,9 @@ namespace xComboNLib
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface _DXCombo
     {
+        [DispId(-515)]
+        int hWnd { [DispId(-515)] get; }
+
         [DispId(-501)]
         [ComAliasName("stdole.OLE_COLOR")]
         uint BackColor { [DispId(-501)] get; [DispId(-501)] set; }

@@ -1267,12 +1267,12 @@ namespace xComboNLib
 		}
 
 		/// <summary>
-		/// Calls Finalize directly, then GC.SuppressFinalize so the garbage collector does not run
-		/// the finalizer a second time for this object.
+		/// Runs the finalizer's cleanup directly, then GC.SuppressFinalize so the garbage collector
+		/// does not run the finalizer a second time for this object.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

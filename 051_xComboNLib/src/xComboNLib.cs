@@ -140,4 +140,73 @@ namespace xComboNLib {
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         void ColumnClick(short ColumnIndex, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ColumnName);
     }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_ChangeTextEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_ClickEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_KeyPressEventHandler(ref short KeyAscii);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_DblClickEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_MouseDownEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_MouseMoveEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_MouseUpEventHandler(short Button, short Shift, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_AllDataLoadedEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_FocusMoveEventHandler(ref bool Cancel);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_DropDownEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_CloseUpEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_BeforePopupEventHandler(ref bool Cancel);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_MenuClickedEventHandler(short MenuID);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_OLECompleteDragEventHandler(int Effect);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_OLEStartDragEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DataObject data, ref int allowedeffects);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_OLEGiveFeedbackEventHandler(ref int Effect, ref bool defaultcursors);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_OLEDragOverEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y, short State);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_OLEDragDropEventHandler([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] DataObject data, ref int Effect, ref short Button, ref short Shift, ref float x, ref float y);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_BeginSortEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_EndSortEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXComboEvents_ColumnClickEventHandler(short ColumnIndex, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string ColumnName);
 }

@@ -8,6 +8,7 @@ namespace FormDesigner.Tests
             new object[] { "AxxCalcN", "xCalcNLib._DxCalcEvents_SinkHelper" },
             new object[] { "AxxCheckN", "xCheckNLib._DxCheckEvents_SinkHelper" },
             new object[] { "AxxClndrN", "xClndrNLib._DxClndrEvents_SinkHelper" },
+            new object[] { "AxxComboN", "xComboNLib._DXComboEvents_SinkHelper" },
         };
     }
 }
