@@ -28,6 +28,10 @@ namespace FormDesigner.Tests
             new object[] { "AxxDropN", "xDropNLib._DxDropEvents_SinkHelper" },
             new object[] { "AxxPassN", "xPassNLib._DxPassEvents_SinkHelper" },
             new object[] { "AxyTimeN", "yTimeNLib._DyTimeEvents_SinkHelper" },
+            new object[] { "AxxCalcN", "xCalcNLib._DxCalcEvents_SinkHelper" },
+            new object[] { "AxxCheckN", "xCheckNLib._DxCheckEvents_SinkHelper" },
+            new object[] { "AxxClndrN", "xClndrNLib._DxClndrEvents_SinkHelper" },
+            new object[] { "AxxComboN", "xComboNLib._DXComboEvents_SinkHelper" },
         };
     }
 }
