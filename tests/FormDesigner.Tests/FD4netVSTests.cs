@@ -152,11 +152,25 @@ namespace FormDesigner.Tests
             form.lstFiles.Items.Add(b);
             form.lstFiles.SetSelected(0, true);
             string said = null;
-            Answering(box => { if (box.GetType().Name.Contains("MessageBox")) { said = MessageText(box); box.Close(); } },
-                () => form.btnExecute.PerformClick());
+            int waited = 0;
+            // a wait dialog still open after 5 s has converted nothing and is closed, so that the step ends
+            Action execute = () => Answering(box =>
+            {
+                if (box.GetType().Name.Contains("MessageBox")) { said = MessageText(box); box.Close(); }
+                else if (++waited == 50) box.Close();
+            }, () => form.btnExecute.PerformClick());
+            execute();
             Assert.StartsWith("3 ", said);
             Assert.Contains("Dalvafen.FormDesigner.AxxDateN", File.ReadAllText(a));
             Assert.Contains("Dalvafen.FormDesigner.AxxNumN n;", File.ReadAllText(b));
+
+            // a second run in the same session converts the files listed then
+            string c = Write("c.vb", "Dim z As AxxTimeNLib.AxxTimeN\n");
+            form.lstFiles.Items.Clear();
+            form.lstFiles.Items.Add(c);
+            execute();
+            Assert.StartsWith("1 ", said);
+            Assert.Contains("Dalvafen.FormDesigner.AxxTimeN", File.ReadAllText(c));
         }
 
         [Fact]
