@@ -229,6 +229,7 @@ namespace FD4netVS
 			// If either the key or the InstallPath value is missing, the form closes and the
 			// remaining setup never runs.
 			strOcxPath = Conversions.ToString(regKey.GetValue("InstallPath"));
+			regKey.Close();
 			if (strOcxPath == null) {
 				Interaction.MsgBox("FormDesigner Ver.4.0 with .NET support がインストールされていません。",
 					MsgBoxStyle.Critical);
@@ -289,8 +290,11 @@ namespace FD4netVS
 				// PreserveWhitespace keeps the original layout when the document is saved back.
 				System.IO.StreamReader streamIn =
 					new System.IO.StreamReader(fileName, Encoding.Default);
-				doc.Load(streamIn);
-				streamIn.Close();
+				try {
+					doc.Load(streamIn);
+				} finally {
+					streamIn.Close();
+				}
 
 				// The extension test is case-sensitive, so ".USER" is treated as a project file
 				// and goes to ConvRefs.
@@ -309,16 +313,19 @@ namespace FD4netVS
 				// File number 1 is hard-coded, so only one source file can be open at a time.
 				FileSystem.FileOpen(1, fileName, OpenMode.Input);
 				int i = 0;
-				while (!FileSystem.EOF(1)) {
-					strLine[i] = FileSystem.LineInput(1);
-					strLine[i] = ConvLine(ref strLine[i]);
-					i++;
-					Application.DoEvents();
+				try {
+					while (!FileSystem.EOF(1)) {
+						strLine[i] = FileSystem.LineInput(1);
+						strLine[i] = ConvLine(ref strLine[i]);
+						i++;
+						Application.DoEvents();
+					}
+					// After the loop, i is the index of the last line read. For an empty file it
+					// becomes -1, and the file is rewritten empty.
+					i--;
+				} finally {
+					FileSystem.FileClose(1);
 				}
-				// After the loop, i is the index of the last line read. For an empty file it
-				// becomes -1, and the file is rewritten empty.
-				i--;
-				FileSystem.FileClose(1);
 
 				FileSystem.FileOpen(1, fileName, OpenMode.Output);
 				for (int j = 0; j <= i; j++) {
@@ -446,7 +453,7 @@ namespace FD4netVS
 				// First, every library prefix is replaced with the namespace, for example
 				// "AxxCalcNLib.Foo" becomes "Dalvafen.FormDesigner.Foo".
 				string result = Strings.Replace(str, Convert.ToString(((Array)strLibs).GetValue(i)),
-					strFDNS, 1, -1, CompareMethod.Binary);
+					strFDNS, 1, -1, CompareMethod.Binary) ?? str;
 				if (result != str) {
 					convCount++;
 					str = result;
@@ -458,7 +465,7 @@ namespace FD4netVS
 				result = Strings.Replace(str,
 					Convert.ToString(((Array)strArrayLibs).GetValue(i)) + "." +
 						Convert.ToString(((Array)strArrayLibs).GetValue(i)),
-					strFDNS + "." + Convert.ToString(((Array)strArrayLibs).GetValue(i)), 1, -1, CompareMethod.Binary);
+					strFDNS + "." + Convert.ToString(((Array)strArrayLibs).GetValue(i)), 1, -1, CompareMethod.Binary) ?? str;
 				if (result != str) {
 					convCount++;
 					str = result;
