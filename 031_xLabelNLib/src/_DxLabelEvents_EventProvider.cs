@@ -71,6 +71,9 @@ namespace xLabelNLib {
     /// </summary>
     public void remove_MouseUp(_DxLabelEvents_MouseUpEventHandler value) {
       lock(this) {
+        if(this.m_aEventSinkHelpers == null) {
+          return;
+        }
         // Count is read before any removal. It shows whether the sink about to be removed is the
         // last one.
         int count = this.m_aEventSinkHelpers.Count;
@@ -125,6 +128,9 @@ namespace xLabelNLib {
     /// </summary>
     public void remove_MouseMove(_DxLabelEvents_MouseMoveEventHandler value) {
       lock(this) {
+        if(this.m_aEventSinkHelpers == null) {
+          return;
+        }
         int count = this.m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++) {
           _DxLabelEvents_SinkHelper eventSink = (_DxLabelEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -165,6 +171,9 @@ namespace xLabelNLib {
     /// </summary>
     public void remove_MouseDown(_DxLabelEvents_MouseDownEventHandler value) {
       lock(this) {
+        if(this.m_aEventSinkHelpers == null) {
+          return;
+        }
         int count = this.m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++) {
           _DxLabelEvents_SinkHelper eventSink = (_DxLabelEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -205,6 +214,9 @@ namespace xLabelNLib {
     /// </summary>
     public void remove_ChangeCaption(_DxLabelEvents_ChangeCaptionEventHandler value) {
       lock(this) {
+        if(this.m_aEventSinkHelpers == null) {
+          return;
+        }
         int count = this.m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++) {
           _DxLabelEvents_SinkHelper eventSink = (_DxLabelEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -245,6 +257,9 @@ namespace xLabelNLib {
     /// </summary>
     public void remove_DblClick(_DxLabelEvents_DblClickEventHandler value) {
       lock(this) {
+        if(this.m_aEventSinkHelpers == null) {
+          return;
+        }
         int count = this.m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++) {
           _DxLabelEvents_SinkHelper eventSink = (_DxLabelEvents_SinkHelper)this.m_aEventSinkHelpers[i];
@@ -285,6 +300,9 @@ namespace xLabelNLib {
     /// </summary>
     public void remove_Click(_DxLabelEvents_ClickEventHandler value) {
       lock(this) {
+        if(this.m_aEventSinkHelpers == null) {
+          return;
+        }
         int count = this.m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++) {
           _DxLabelEvents_SinkHelper eventSink = (_DxLabelEvents_SinkHelper)this.m_aEventSinkHelpers[i];
