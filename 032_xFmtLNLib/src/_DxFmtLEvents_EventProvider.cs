@@ -96,7 +96,7 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
       try {
          // count is the list size on entry and is not re-read. For example, with three helpers it
          // stays 3 after one is removed.
-         int count = this.m_aEventSinkHelpers.Count;
+         int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
          int Temp = 0;
          if ((0 < count))
             do {
@@ -164,7 +164,7 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
    public void remove_ChangeString(_DxFmtLEvents_ChangeStringEventHandler TempDelegate) {
       Monitor.Enter(this);
       try {
-         int count = this.m_aEventSinkHelpers.Count;
+         int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
          int Temp = 0;
          if ((0 < count))
             do {
@@ -219,7 +219,7 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
    public void remove_MouseUp(_DxFmtLEvents_MouseUpEventHandler TempDelegate) {
       Monitor.Enter(this);
       try {
-         int count = this.m_aEventSinkHelpers.Count;
+         int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
          int Temp = 0;
          if ((0 < count))
             do {
@@ -275,7 +275,7 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
    public void remove_MouseMove(_DxFmtLEvents_MouseMoveEventHandler TempDelegate) {
       Monitor.Enter(this);
       try {
-         int count = this.m_aEventSinkHelpers.Count;
+         int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
          int Temp = 0;
          if ((0 < count))
             do {
@@ -331,7 +331,7 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
    public void remove_MouseDown(_DxFmtLEvents_MouseDownEventHandler TempDelegate) {
       Monitor.Enter(this);
       try {
-         int count = this.m_aEventSinkHelpers.Count;
+         int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
          int Temp = 0;
          if ((0 < count))
             do {
@@ -386,7 +386,7 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
    public void remove_DblClick(_DxFmtLEvents_DblClickEventHandler TempDelegate) {
       Monitor.Enter(this);
       try {
-         int count = this.m_aEventSinkHelpers.Count;
+         int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
          int Temp = 0;
          if ((0 < count))
             do {
@@ -441,7 +441,7 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
    public void remove_Click(_DxFmtLEvents_ClickEventHandler TempDelegate) {
       Monitor.Enter(this);
       try {
-         int count = this.m_aEventSinkHelpers.Count;
+         int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
          int Temp = 0;
          if ((0 < count))
             do {
