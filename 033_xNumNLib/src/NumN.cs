@@ -129,7 +129,7 @@ namespace xNumNLib {
 
 		[TypeLibFunc(64)]
 		[DispId(85)]
-		void GetMenuItem([In] short Index, [In][MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+		void GetMenuItem([In] short Index, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In][Out] ref bool lpbEnabled, [In][Out] ref bool lpbHidden, [In][Out] ref bool lpbSeparator);
 
 		[TypeLibFunc(64)]
 		[DispId(86)]
