@@ -82,7 +82,7 @@ namespace xListNLib {
             try {
                 // Counts helpers for all events, not only EndSort; this value is read before any
                 // removal and is reused by the release test below.
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -154,7 +154,7 @@ namespace xListNLib {
         public void remove_BeginSort(_DXListEvents_BeginSortEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -206,7 +206,7 @@ namespace xListNLib {
         public void remove_OLEDragDrop(_DXListEvents_OLEDragDropEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -257,7 +257,7 @@ namespace xListNLib {
         public void remove_OLEDragOver(_DXListEvents_OLEDragOverEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -306,7 +306,7 @@ namespace xListNLib {
         public void remove_OLEGiveFeedback(_DXListEvents_OLEGiveFeedbackEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -356,7 +356,7 @@ namespace xListNLib {
         public void remove_OLEStartDrag(_DXListEvents_OLEStartDragEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -406,7 +406,7 @@ namespace xListNLib {
         public void remove_OLECompleteDrag(_DXListEvents_OLECompleteDragEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -456,7 +456,7 @@ namespace xListNLib {
         public void remove_AllDataLoaded(_DXListEvents_AllDataLoadedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -505,7 +505,7 @@ namespace xListNLib {
         public void remove_MenuClicked(_DXListEvents_MenuClickedEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -554,7 +554,7 @@ namespace xListNLib {
         public void remove_BeforePopup(_DXListEvents_BeforePopupEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -603,7 +603,7 @@ namespace xListNLib {
         public void remove_FocusMove(_DXListEvents_FocusMoveEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -652,7 +652,7 @@ namespace xListNLib {
         public void remove_MouseUp(_DXListEvents_MouseUpEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -701,7 +701,7 @@ namespace xListNLib {
         public void remove_MouseMove(_DXListEvents_MouseMoveEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -749,7 +749,7 @@ namespace xListNLib {
         public void remove_MouseDown(_DXListEvents_MouseDownEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -798,7 +798,7 @@ namespace xListNLib {
         public void remove_DblClick(_DXListEvents_DblClickEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -847,7 +847,7 @@ namespace xListNLib {
         public void remove_ChangeSel(_DXListEvents_ChangeSelEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -895,7 +895,7 @@ namespace xListNLib {
         public void remove_KeyPress(_DXListEvents_KeyPressEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -944,7 +944,7 @@ namespace xListNLib {
         public void remove_KeyUp(_DXListEvents_KeyUpEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -992,7 +992,7 @@ namespace xListNLib {
         public void remove_KeyDown(_DXListEvents_KeyDownEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
@@ -1041,7 +1041,7 @@ namespace xListNLib {
         public void remove_Click(_DXListEvents_ClickEventHandler value) {
             System.Threading.Monitor.Enter(this);
             try {
-                int numEventSinkHelpers = this.m_aEventSinkHelpers.Count;
+                int numEventSinkHelpers = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int EventSinkHelperNdx = 0; EventSinkHelperNdx < numEventSinkHelpers; EventSinkHelperNdx++) {
                     _DXListEvents_SinkHelper tmp_EventSinkHelper =
                         (_DXListEvents_SinkHelper)this.m_aEventSinkHelpers[EventSinkHelperNdx];
