@@ -22,7 +22,7 @@ namespace xCBtnNLib
         [DispId(71)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void GetMenuItem([In] short index, [In] [MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+        void GetMenuItem([In] short index, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] [Out] ref bool lpbEnabled, [In] [Out] ref bool lpbHidden, [In] [Out] ref bool lpbSeparator);
 
         [DispId(72)]
         [MethodImpl(MethodImplOptions.InternalCall)]
