@@ -131,7 +131,7 @@ namespace xSendNLib
                 // cnt is read before any removal and counts helpers of every event kind. The
                 // release further down therefore happens only when this was the last subscription
                 // of any kind on the provider.
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 // An empty list, or a handler that was never added, leaves everything unchanged.
                 // The loop ends without a match and nothing is unadvised.
                 if ((cnt > 0))
@@ -231,7 +231,7 @@ namespace xSendNLib
                 // The helper count covers every kind of subscription on this provider. With
                 // [MenuClicked, KeyUp], cnt is 2 here, so removing the menu handler does not
                 // release the connection point.
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -316,7 +316,7 @@ namespace xSendNLib
                 int index = 0;
                 // If the handler was never added, the loop checks all cnt entries, finds nothing
                 // and changes no state.
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -399,7 +399,7 @@ namespace xSendNLib
                 // Example with duplicates: [DragOver h, DragOver h]. The first call sees cnt 2,
                 // removes index 0 and keeps the connection. The second sees cnt 1, removes the
                 // survivor and releases the connection point.
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -478,7 +478,7 @@ namespace xSendNLib
                 // cnt includes every kind of helper. With [Click, GiveFeedback, KeyUp], removing
                 // the feedback handler sees cnt 3 and leaves the connection point open for the
                 // other two.
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -552,7 +552,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -630,7 +630,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -707,7 +707,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 // A list with entries but no focus-move helper runs the loop to the end without
                 // changing anything.
                 if ((cnt > 0))
@@ -784,7 +784,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -862,7 +862,7 @@ namespace xSendNLib
                 int index = 0;
                 // The count of all helpers decides the release below, so other event subscriptions
                 // keep the connection point open.
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -936,7 +936,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1010,7 +1010,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1084,7 +1084,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1155,7 +1155,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1227,7 +1227,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1297,7 +1297,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1367,7 +1367,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1438,7 +1438,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1508,7 +1508,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
@@ -1579,7 +1579,7 @@ namespace xSendNLib
             try
             {
                 int index = 0;
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 if ((cnt > 0))
                 {
                     index = 0;
