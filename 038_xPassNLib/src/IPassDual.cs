@@ -14,7 +14,7 @@ namespace xPassNLib
 		void SetMenuItem([System.Runtime.InteropServices.In] short Index,[System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string MenuCaption,[System.Runtime.InteropServices.In] bool Enabled,[System.Runtime.InteropServices.In] bool Hidden,[System.Runtime.InteropServices.In] bool Separator);
         [DispId(52)]
 		[System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
-		void GetMenuItem([System.Runtime.InteropServices.In] short Index,[System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string lpsMenuCaption,[System.Runtime.InteropServices.In] ref bool lpbEnabled,[System.Runtime.InteropServices.In] ref bool lpbHidden,[System.Runtime.InteropServices.In] ref bool lpbSeparator);
+		void GetMenuItem([System.Runtime.InteropServices.In] short Index,[System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string lpsMenuCaption,[System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] ref bool lpbEnabled,[System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] ref bool lpbHidden,[System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] ref bool lpbSeparator);
         [DispId(53)]
 		[System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
 		void GetPpgStatus([System.Runtime.InteropServices.In] ref int lpStatus);
