@@ -109,7 +109,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             {
                 // Read before any removal. It serves as the loop bound and, after RemoveAt, as the
                 // size the list had when this call began.
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -185,7 +185,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -248,7 +248,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -310,7 +310,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -372,7 +372,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -435,7 +435,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -496,7 +496,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -559,7 +559,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -620,7 +620,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -681,7 +681,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -739,7 +739,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -800,7 +800,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -860,7 +860,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -922,7 +922,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -984,7 +984,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -1043,7 +1043,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -1103,7 +1103,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -1164,7 +1164,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
@@ -1225,7 +1225,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             System.Threading.Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < nCount; i++)
                 {
                     _DxPassEvents_SinkHelper helper = ((_DxPassEvents_SinkHelper)(m_aEventSinkHelpers[i]));
