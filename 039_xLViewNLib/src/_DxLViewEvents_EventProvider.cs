@@ -141,7 +141,7 @@ namespace xLViewNLib
             {
                 // The count is read before any removal; because the loop stops at the first match,
                 // the index never runs past the shrinking list.
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -225,7 +225,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -295,7 +295,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -369,7 +369,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -440,7 +440,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -513,7 +513,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -580,7 +580,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -645,7 +645,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -716,7 +716,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -786,7 +786,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -853,7 +853,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -922,7 +922,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -987,7 +987,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -1058,7 +1058,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -1125,7 +1125,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -1194,7 +1194,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -1264,7 +1264,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -1333,7 +1333,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -1401,7 +1401,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
@@ -1470,7 +1470,7 @@ namespace xLViewNLib
          System.Threading.Monitor.Enter( this );
             try
             {
-                int NbOfHelpers = m_aEventSinkHelpers.Count;
+                int NbOfHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int pos = 0;
                 if (0 < NbOfHelpers)
                 {
