@@ -123,7 +123,7 @@ namespace xMaskNLib {
                 Monitor.Enter(this);
                 // count is read before any removal, so inside the loop it still gives the number
                 // of helpers that existed, and the last-one test below depends on that.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 // With an empty list the loop body never runs and the call does nothing.
                 if ((0 < count)) {
@@ -196,7 +196,7 @@ namespace xMaskNLib {
         public void remove_OLEDragOver(_DxMaskEvents_OLEDragOverEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -257,7 +257,7 @@ namespace xMaskNLib {
         public void remove_OLEGiveFeedback(_DxMaskEvents_OLEGiveFeedbackEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -316,7 +316,7 @@ namespace xMaskNLib {
         public void remove_OLEStartDrag(_DxMaskEvents_OLEStartDragEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -374,7 +374,7 @@ namespace xMaskNLib {
         public void remove_OLECompleteDrag(_DxMaskEvents_OLECompleteDragEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -431,7 +431,7 @@ namespace xMaskNLib {
         public void remove_FocusMove(_DxMaskEvents_FocusMoveEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -487,7 +487,7 @@ namespace xMaskNLib {
         public void remove_MenuClicked(_DxMaskEvents_MenuClickedEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -543,7 +543,7 @@ namespace xMaskNLib {
         public void remove_BeforePopup(_DxMaskEvents_BeforePopupEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -598,7 +598,7 @@ namespace xMaskNLib {
         public void remove_ErrorInput(_DxMaskEvents_ErrorInputEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -653,7 +653,7 @@ namespace xMaskNLib {
         public void remove_MouseUp(_DxMaskEvents_MouseUpEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -708,7 +708,7 @@ namespace xMaskNLib {
         public void remove_MouseMove(_DxMaskEvents_MouseMoveEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -763,7 +763,7 @@ namespace xMaskNLib {
         public void remove_MouseDown(_DxMaskEvents_MouseDownEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -817,7 +817,7 @@ namespace xMaskNLib {
         public void remove_KeyUp(_DxMaskEvents_KeyUpEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -872,7 +872,7 @@ namespace xMaskNLib {
         public void remove_KeyPress(_DxMaskEvents_KeyPressEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -928,7 +928,7 @@ namespace xMaskNLib {
         public void remove_KeyDown(_DxMaskEvents_KeyDownEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -983,7 +983,7 @@ namespace xMaskNLib {
         public void remove_DblClick(_DxMaskEvents_DblClickEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -1038,7 +1038,7 @@ namespace xMaskNLib {
         public void remove_Click(_DxMaskEvents_ClickEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -1093,7 +1093,7 @@ namespace xMaskNLib {
         public void remove_ChangeText(_DxMaskEvents_ChangeTextEventHandler eventHandler) {
             try {
                 Monitor.Enter(this);
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
