@@ -118,7 +118,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        {
        // The count is read before any removal, and it counts subscriptions of all kinds, not only
        // BeforePopup ones.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        // Scans from the front, so when duplicates exist the one added earliest is removed.
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
@@ -199,7 +199,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        {
        // This is the total across all event kinds. That total, not the number of MenuClicked
        // subscriptions, decides whether the connection point is released.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -275,7 +275,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        {
        // Captured once. The loop never continues after a removal, so this stale value is never
        // used to index the list.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -350,7 +350,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The count includes helpers for every event kind, because all kinds share one list.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -425,7 +425,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        {
        // Read before the loop. It is the total across event kinds and is tested below to see
        // whether the list has just become empty.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -499,7 +499,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // Counted before RemoveAt. The release test below relies on that order.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -571,7 +571,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The total number of subscriptions of all kinds, taken before removal.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -643,7 +643,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // Counts every subscription in the shared list before removal.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -714,7 +714,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The count covers all event kinds in the shared list and is read before removal.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -787,7 +787,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        {
        // Taken before removal and counting every event kind; the release test depends on both
        // facts.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -858,7 +858,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The shared total across events, read before any change.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -926,7 +926,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The count for all kinds, read before removal.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -994,7 +994,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The total over all kinds, counted before removal.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1063,7 +1063,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // Counted before removal, across every event kind.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1131,7 +1131,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The total across kinds, read before any change.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1199,7 +1199,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // Counts all subscriptions before removal.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1267,7 +1267,7 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        lock(this)
        {
        // The total number of subscriptions of all kinds, read before removal.
-       int length_m_aEventSinkHelpers = m_aEventSinkHelpers.Count;
+       int length_m_aEventSinkHelpers = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
        for (int index = 0; index < length_m_aEventSinkHelpers; ++index)
        {
            _DxCheckEvents_SinkHelper tempSink = (_DxCheckEvents_SinkHelper)m_aEventSinkHelpers[index];
