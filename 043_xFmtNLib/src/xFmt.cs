@@ -776,7 +776,7 @@ namespace xFmtNLib
         [global::System.Runtime.InteropServices.DispId(74)]
         [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void GetMenuItem([global::System.Runtime.InteropServices.In]short Index, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]ref string lpsMenuCaption, [global::System.Runtime.InteropServices.In]ref bool lpbEnabled, [global::System.Runtime.InteropServices.In]ref bool lpbHidden, [global::System.Runtime.InteropServices.In]ref bool lpbSeparator);
+        void GetMenuItem([global::System.Runtime.InteropServices.In]short Index, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]ref string lpsMenuCaption, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out]ref bool lpbEnabled, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out]ref bool lpbHidden, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out]ref bool lpbSeparator);
         [global::System.Runtime.InteropServices.DispId(75)]
         [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
