@@ -87,7 +87,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 			// mouse-move. Example: with one MouseMove and one Click helper, count is 2, so
 			// removing the mouse-move handler keeps the connection. Removing the Click handler
 			// next sees count 1 and releases the connection.
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -161,7 +161,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -218,7 +218,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -275,7 +275,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -332,7 +332,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -389,7 +389,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -445,7 +445,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -502,7 +502,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -558,7 +558,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -615,7 +615,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -671,7 +671,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -727,7 +727,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -782,7 +782,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -839,7 +839,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -894,7 +894,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -950,7 +950,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1006,7 +1006,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1061,7 +1061,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1117,7 +1117,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1174,7 +1174,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		Monitor.Enter(this);
 		try
 		{
-			Int32 count = m_aEventSinkHelpers.Count;
+			Int32 count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 			for (Int32 i = 0; i < count; i ++) 
 			{
 				_DxTextEvents_SinkHelper sinkHelper = (_DxTextEvents_SinkHelper)m_aEventSinkHelpers[i];
