@@ -75,7 +75,7 @@ namespace xClndrNLib
 			{
 				// count is read before any removal, so it keeps the list size from when the call
 				// began.
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -134,7 +134,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -191,7 +191,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -248,7 +248,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -302,7 +302,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -358,7 +358,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -413,7 +413,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -466,7 +466,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -518,7 +518,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -571,7 +571,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -623,7 +623,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -671,7 +671,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -723,7 +723,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -775,7 +775,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -827,7 +827,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -879,7 +879,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -931,7 +931,7 @@ namespace xClndrNLib
 		{
 			lock (this) 
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++) 
 				{
 					_DxClndrEvents_SinkHelper helper = (_DxClndrEvents_SinkHelper) m_aEventSinkHelpers[index];
