@@ -96,7 +96,7 @@ namespace xTlBarNLib {
             try {
                 // The count is read before removal, and the loop breaks right after RemoveAt, so
                 // shifted indices are never revisited.
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < helperCount); i = (i + 1)) {
@@ -155,7 +155,7 @@ namespace xTlBarNLib {
         public void remove_Click( _DxTlBarEvents_ClickEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
-                int helperCount = m_aEventSinkHelpers.Count;
+                int helperCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 int i = 0;
                 for (
                 ; (i < helperCount); i = (i + 1)) {
