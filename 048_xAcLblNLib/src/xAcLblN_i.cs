@@ -87,7 +87,7 @@ namespace xAcLblNLib
                 // with one Click and one OLEDragDrop helper, count is 2 and the connection point
                 // stays after this removal. With only the drag-drop helper, count is 1 and the
                 // connection point is released.
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -138,7 +138,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -184,7 +184,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -230,7 +230,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -276,7 +276,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -322,7 +322,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -368,7 +368,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -414,7 +414,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -459,7 +459,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -505,7 +505,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
@@ -551,7 +551,7 @@ namespace xAcLblNLib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DxAcLblEvents_SinkHelper tmpSinkHelper = (_DxAcLblEvents_SinkHelper)(m_aEventSinkHelpers[index]);
