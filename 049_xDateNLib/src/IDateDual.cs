@@ -14,7 +14,7 @@ namespace xDateNLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(78)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
-		void GetMenuItem(short Index, [MarshalAs (UnmanagedType.BStr)] [In] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+		void GetMenuItem(short Index, [MarshalAs (UnmanagedType.BStr)] [In, Out] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(79)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
