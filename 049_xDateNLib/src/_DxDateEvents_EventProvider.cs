@@ -90,7 +90,7 @@ namespace xDateNLib
 			{
 				// Count is taken before any removal; after RemoveAt it is stale, which is one
 				// reason the loop breaks right after the first match.
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -159,7 +159,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -215,7 +215,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -271,7 +271,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -327,7 +327,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -384,7 +384,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -440,7 +440,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -496,7 +496,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -553,7 +553,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -609,7 +609,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -665,7 +665,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -721,7 +721,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -777,7 +777,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -833,7 +833,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -888,7 +888,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -944,7 +944,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1001,7 +1001,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1057,7 +1057,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1113,7 +1113,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1169,7 +1169,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1225,7 +1225,7 @@ namespace xDateNLib
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; ++index)
 				{
 					_DxDateEvents_SinkHelper helper = (_DxDateEvents_SinkHelper)m_aEventSinkHelpers[index];
