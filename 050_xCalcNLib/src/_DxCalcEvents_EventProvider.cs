@@ -79,7 +79,7 @@ namespace xCalcNLib
 				// become empty. Example: with helpers for Click and KeyUp, removing Click sees
 				// count 2 and keeps the connection point; removing KeyUp next sees count 1 and
 				// releases it.
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -134,7 +134,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -181,7 +181,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -229,7 +229,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -276,7 +276,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -323,7 +323,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -369,7 +369,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -416,7 +416,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -463,7 +463,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -510,7 +510,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -557,7 +557,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -604,7 +604,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -650,7 +650,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -696,7 +696,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -742,7 +742,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -788,7 +788,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
@@ -834,7 +834,7 @@ namespace xCalcNLib
 		{
 			lock(this)
 			{
-				int index = 0,count = m_aEventSinkHelpers.Count;
+				int index = 0,count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				if (index < count)
 				{
 					do
