@@ -85,7 +85,7 @@ namespace xComboNLib
 				// removal empties the list. Example: with helpers for Click and ColumnClick,
 				// counter is 2 and the connection point stays; a later remove of the Click handler
 				// sees counter 1 and releases it.
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -145,7 +145,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -197,7 +197,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -249,7 +249,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -301,7 +301,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -353,7 +353,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -404,7 +404,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -456,7 +456,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -508,7 +508,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -560,7 +560,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -612,7 +612,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -663,7 +663,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -715,7 +715,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -767,7 +767,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -819,7 +819,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -871,7 +871,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -923,7 +923,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -975,7 +975,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -1027,7 +1027,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -1079,7 +1079,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -1131,7 +1131,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -1182,7 +1182,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
@@ -1234,7 +1234,7 @@ namespace xComboNLib
 		{
 			lock (this)
 			{
-				int counter = m_aEventSinkHelpers.Count;
+				int counter = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				int index = 0;
 				while (index < counter)
 				{
