@@ -90,7 +90,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
             try {
                   // Count is captured before the loop. It serves both as the loop bound and, after
                   // a match, as the test for whether this was the last helper.
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         // Helpers registered for other events have this field null and are
@@ -168,7 +168,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_OLEDragOverDelegate != null) {
@@ -227,7 +227,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_OLEGiveFeedbackDelegate != null) {
@@ -284,7 +284,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_OLEStartDragDelegate != null) {
@@ -340,7 +340,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_OLECompleteDragDelegate != null) {
@@ -397,7 +397,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_MenuClickedDelegate != null) {
@@ -454,7 +454,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_BeforePopupDelegate != null) {
@@ -509,7 +509,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_FocusMoveDelegate != null) {
@@ -566,7 +566,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_MouseUpDelegate != null) {
@@ -623,7 +623,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_MouseMoveDelegate != null) {
@@ -679,7 +679,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_MouseDownDelegate != null) {
@@ -735,7 +735,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_KeyUpDelegate != null) {
@@ -789,7 +789,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_KeyPressDelegate != null) {
@@ -844,7 +844,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_KeyDownDelegate != null) {
@@ -900,7 +900,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_DblClickDelegate != null) {
@@ -956,7 +956,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_ClickDelegate != null) {
@@ -1008,7 +1008,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_OutOfRangeDelegate != null) {
@@ -1063,7 +1063,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_ErrorInputDelegate != null) {
@@ -1119,7 +1119,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_InputPastEndDelegate != null) {
@@ -1172,7 +1172,7 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
       {
             System.Threading.Monitor.Enter(this);
             try {
-                  int cEventSinks = m_aEventSinkHelpers.Count;
+                  int cEventSinks = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                   for (int index = 0; index < cEventSinks; index++) {
                         _DxFieldEvents_SinkHelper pSinkHelper = (_DxFieldEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (pSinkHelper.m_ChangeTextDelegate != null) {
