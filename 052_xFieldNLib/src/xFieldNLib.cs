@@ -100,7 +100,7 @@ namespace xFieldNLib {
 		[DispId(66), TypeLibFunc((short) 0x40)]
 		void SetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string MenuCaption, [In] bool Enabled, [In] bool Hidden, [In] bool Separator);
 		[DispId(67), TypeLibFunc((short) 0x40)]
-		void GetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+		void GetMenuItem([In] short Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
 		[DispId(68), TypeLibFunc((short) 0x40)]
 		void GetPpgStatus([In] ref int lpStatus);
 		[DispId(69)]
