@@ -84,7 +84,7 @@ namespace xNumNLib
 			try {
 				// Read before anything is removed, and it counts helpers of every event, not only
 				// start-drag ones.
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				// Every path that calls RemoveAt ends with break, so the shifted indexes and the
 				// stale eventCount are never read again.
@@ -160,7 +160,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -216,7 +216,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -273,7 +273,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -330,7 +330,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -387,7 +387,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -443,7 +443,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -500,7 +500,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -556,7 +556,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -611,7 +611,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -668,7 +668,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -725,7 +725,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -782,7 +782,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -839,7 +839,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -896,7 +896,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -952,7 +952,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1009,7 +1009,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1065,7 +1065,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1121,7 +1121,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1176,7 +1176,7 @@ namespace xNumNLib
 		{
 			System.Threading.Monitor.Enter(this);		
 			try {
-				int eventCount = m_aEventSinkHelpers.Count;
+				int eventCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 
 				for (int i = 0; i < eventCount; i++) {
 					_DxNumEvents_SinkHelper tempHelper = ((_DxNumEvents_SinkHelper) m_aEventSinkHelpers[i]);
