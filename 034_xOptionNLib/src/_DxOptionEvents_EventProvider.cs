@@ -138,7 +138,7 @@ namespace xOptionNLib {
                 // The count is taken once before the loop. It can serve as the bound because the
                 // loop stops right after its one removal, and it also shows whether the matched
                 // helper was the only one left.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 // Linear search from the oldest registration. When the same delegate was added
                 // twice, each call removes only the first matching helper, so two calls are
@@ -227,7 +227,7 @@ namespace xOptionNLib {
             try {
                 // With, for example, 4 helpers in the list, tmpCount is 4 and the loop checks
                 // indices 0 to 3 until one matches.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -295,7 +295,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // The count before any change; the search walks the list in registration order.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -365,7 +365,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count taken under the lock, so no add can grow the list during the search.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -432,7 +432,7 @@ namespace xOptionNLib {
             try {
                 // The search bound is fixed before the loop and stays valid because the loop
                 // breaks right after the one RemoveAt.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -498,7 +498,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count before removal, used both as the loop bound and to detect the last helper.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -563,7 +563,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // The list is walked from index 0, the oldest registration.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -629,7 +629,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count before removal; it decides the loop bound and the release below.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -695,7 +695,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Taken once, under the lock, before the search.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -760,7 +760,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count before removal, also used to detect the last helper.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -826,7 +826,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // The search bound is fixed here; the loop leaves right after the single removal.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -891,7 +891,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count before the search and before the removal.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -955,7 +955,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count taken under the lock before the loop.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -1020,7 +1020,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count before removal; it serves as the loop bound and the last-helper test.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -1085,7 +1085,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count before the search begins.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -1150,7 +1150,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count before removal, for the loop bound and the last-helper test.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
@@ -1215,7 +1215,7 @@ namespace xOptionNLib {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // Count taken under the lock before the search.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 
                 for (int tmpLoopIndex = 0; tmpLoopIndex < tmpCount; tmpLoopIndex++) {
                     global::xOptionNLib._DxOptionEvents_SinkHelper tmpSinkHelper = ((global::xOptionNLib._DxOptionEvents_SinkHelper)(m_aEventSinkHelpers[tmpLoopIndex]));
