@@ -143,7 +143,7 @@ namespace xCBtnNLib
 				// right after RemoveAt and never indexes the shortened list again. tmpCount also
 				// keeps the list size from before the removal, which the last-listener test below
 				// relies on.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				// Scans in subscription order, so a handler subscribed twice loses only its
 				// earliest helper per call. A second remove_ACSChange call is needed to drop the
 				// other one.
@@ -241,7 +241,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -332,7 +332,7 @@ namespace xCBtnNLib
 			try 
 			{
 				// An empty list makes the loop run zero times, so removal then changes nothing.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -442,7 +442,7 @@ namespace xCBtnNLib
 			{
 				// The count is taken before RemoveAt; it serves both as the loop bound and as the
 				// last-listener test below.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -565,7 +565,7 @@ namespace xCBtnNLib
 			{
 				// The scan below walks the list that all events share, checking each helper's
 				// OLEDragOver field.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -657,7 +657,7 @@ namespace xCBtnNLib
 			{
 				// The list size is read before the loop and serves as the loop bound and the
 				// last-listener test.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -747,7 +747,7 @@ namespace xCBtnNLib
 			{
 				// The number of helpers before removal is kept to tell whether this removal
 				// empties the list.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -831,7 +831,7 @@ namespace xCBtnNLib
 			{
 				// Same sequence as the other remove methods: scan, remove the first match,
 				// unadvise it, and release the connection if the list is now empty.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -932,7 +932,7 @@ namespace xCBtnNLib
 			try 
 			{
 				// The starting size of the shared list, checked below to detect the last listener.
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1011,7 +1011,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1091,7 +1091,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1181,7 +1181,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1270,7 +1270,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1360,7 +1360,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1430,7 +1430,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1507,7 +1507,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1585,7 +1585,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1653,7 +1653,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1719,7 +1719,7 @@ namespace xCBtnNLib
 			System.Threading.Monitor.Enter(this);
 			try 
 			{
-				int tmpCount = m_aEventSinkHelpers.Count;
+				int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < tmpCount; index++)
 				{
 					_DxCBtnEvents_SinkHelper tmpHelper = (_DxCBtnEvents_SinkHelper)m_aEventSinkHelpers[index];
