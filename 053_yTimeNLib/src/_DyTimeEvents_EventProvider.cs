@@ -99,7 +99,7 @@ namespace yTimeNLib
             {
                 // Counted before any removal, so it includes the sink about to go. With zero sinks
                 // the loop does nothing.
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -170,7 +170,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -226,7 +226,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 // Scans from the front, so sinks are matched in the order they were added.
                 for (int index = 0; index < tmpCount; index++)
                 {
@@ -282,7 +282,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -333,7 +333,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -385,7 +385,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -433,7 +433,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -483,7 +483,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -534,7 +534,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -582,7 +582,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -629,7 +629,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -678,7 +678,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -727,7 +727,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -776,7 +776,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -823,7 +823,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -872,7 +872,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -919,7 +919,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -967,7 +967,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1017,7 +1017,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1066,7 +1066,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
@@ -1115,7 +1115,7 @@ namespace yTimeNLib
         {
             lock (this)
             {
-                int tmpCount = m_aEventSinkHelpers.Count;
+                int tmpCount = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < tmpCount; index++)
                 {
                     yTimeNLib._DyTimeEvents_SinkHelper tmpSinkHelper = (_DyTimeEvents_SinkHelper) m_aEventSinkHelpers[index];
