@@ -294,7 +294,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				// clicks_count holds the size of the whole list, counting sinks for every event,
 				// read before any removal.
 				int  i;
@@ -383,7 +383,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -460,7 +460,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -534,7 +534,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -609,7 +609,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -681,7 +681,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -753,7 +753,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -827,7 +827,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -901,7 +901,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -972,7 +972,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1045,7 +1045,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1116,7 +1116,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1188,7 +1188,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1260,7 +1260,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1330,7 +1330,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1402,7 +1402,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1473,7 +1473,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1543,7 +1543,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1613,7 +1613,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1684,7 +1684,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
@@ -1754,7 +1754,7 @@ namespace yDateNLib
 				_DyDateEvents_SinkHelper  helper;
 				// Go through the helpers until the delegate is found.
 
-				int  clicks_count = m_aEventSinkHelpers.Count;
+				int  clicks_count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				int  i;
 				for(i = 0; i < clicks_count; i++)
 					{
