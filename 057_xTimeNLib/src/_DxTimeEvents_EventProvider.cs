@@ -117,7 +117,7 @@ namespace xTimeNLib
       {
         // The count is read before any removal, so inside the loop it still holds the size the
         // list had at entry. A value of 1 therefore means the list is about to become empty.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -189,7 +189,7 @@ namespace xTimeNLib
       {
         // The loop bound is this entry count, not the live Count, which is why the loop must break
         // as soon as it has removed a sink.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -252,7 +252,7 @@ namespace xTimeNLib
       try
       {
         // The count taken here drives both the loop bound and the last-sink test.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -316,7 +316,7 @@ namespace xTimeNLib
       System.Threading.Monitor.Enter(this);
       try
       {
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         // Sinks are scanned in subscription order, so the oldest equal handler is the one removed.
         for(int i = 0; i < count; i++)
         {
@@ -380,7 +380,7 @@ namespace xTimeNLib
       {
         // The same list holds sinks of every event, so the count includes handlers for other
         // events too.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -442,7 +442,7 @@ namespace xTimeNLib
       try
       {
         // Taken under the lock, so no add can grow the list between this read and the loop.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -503,7 +503,7 @@ namespace xTimeNLib
       {
         // Worked case: with sinks [menu, click, menu], count is 3. Removing the menu handler takes
         // index 0 and leaves two sinks and the connection point.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -564,7 +564,7 @@ namespace xTimeNLib
       try
       {
         // The entry count also decides whether this removal empties the list.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -624,7 +624,7 @@ namespace xTimeNLib
       try
       {
         // Read once. The loop below never re-reads Count.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -686,7 +686,7 @@ namespace xTimeNLib
       try
       {
         // The size at entry, used both as the loop limit and as the last-sink test.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -745,7 +745,7 @@ namespace xTimeNLib
       try
       {
         // The entry size of the shared list, across all events.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -804,7 +804,7 @@ namespace xTimeNLib
       try
       {
         // Measured before removal, so a single remaining mouse-up sink gives 1.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -866,7 +866,7 @@ namespace xTimeNLib
       try
       {
         // Captures the list size used by the loop and by the last-sink check.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -924,7 +924,7 @@ namespace xTimeNLib
       try
       {
         // The count at entry; 1 here means the list becomes empty after this removal.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -983,7 +983,7 @@ namespace xTimeNLib
       try
       {
         // Taken once, before the scan modifies the list.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1041,7 +1041,7 @@ namespace xTimeNLib
       try
       {
         // The entry size; a single sink gives 1 and triggers tear-down when it matches.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1100,7 +1100,7 @@ namespace xTimeNLib
       try
       {
         // Read once, so the loop limit stays fixed while the list shrinks.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1158,7 +1158,7 @@ namespace xTimeNLib
       try
       {
         // The list size on entry, counting sinks of all events.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1216,7 +1216,7 @@ namespace xTimeNLib
       try
       {
         // Taken before removal, so it still counts the sink about to be removed.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1276,7 +1276,7 @@ namespace xTimeNLib
       try
       {
         // The entry count drives both the loop and the last-sink test.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
@@ -1334,7 +1334,7 @@ namespace xTimeNLib
       try
       {
         // The list size at entry; 1 means this removal would empty the list.
-        int count = m_aEventSinkHelpers.Count;
+        int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
         for(int i = 0; i < count; i++)
         {
           xTimeNLib._DxTimeEvents_SinkHelper tmp_SinkHelper = ((xTimeNLib._DxTimeEvents_SinkHelper) m_aEventSinkHelpers[i]);
