@@ -81,7 +81,7 @@ namespace xDropNLib
 			{
 				// count is taken before any removal, so it is the size the list had on entry, and
 				// the check below compares against this old size.
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -140,7 +140,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -189,7 +189,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -237,7 +237,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -285,7 +285,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -333,7 +333,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -381,7 +381,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -429,7 +429,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -477,7 +477,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -524,7 +524,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -572,7 +572,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -619,7 +619,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -667,7 +667,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -713,7 +713,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -761,7 +761,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -808,7 +808,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -854,7 +854,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -901,7 +901,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -948,7 +948,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -994,7 +994,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1041,7 +1041,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1088,7 +1088,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -1135,7 +1135,7 @@ namespace xDropNLib
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_DxDropEvents_SinkHelper eventSinkHelper = (_DxDropEvents_SinkHelper)m_aEventSinkHelpers[i];
