@@ -74,7 +74,7 @@ namespace xOptionNLib
         [DispId(60)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(64)]
-        void GetMenuItem([In] short Index, [MarshalAs(UnmanagedType.BStr)][In] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+        void GetMenuItem([In] short Index, [MarshalAs(UnmanagedType.BStr)][In][Out] ref string lpsMenuCaption, [In][Out] ref bool lpbEnabled, [In][Out] ref bool lpbHidden, [In][Out] ref bool lpbSeparator);
 
         [DispId(62)]
         [MethodImpl(MethodImplOptions.InternalCall)]
