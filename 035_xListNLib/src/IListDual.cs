@@ -223,8 +223,8 @@ namespace xListNLib
     [DispId(0x62)]
     [TypeLibFunc(64)]
     void GetMenuItem([In] short Index,
-      [In] [MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled,
-      [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+      [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] [Out] ref bool lpbEnabled,
+      [In] [Out] ref bool lpbHidden, [In] [Out] ref bool lpbSeparator);
 
     //
     // @IDL: [id(0x00000063), propget] HRESULT _stdcall MenuCaption([in] short Index, [out, retval] BSTR* pVal)
