@@ -47,7 +47,7 @@ namespace xSendNLib
 		
 		[DispId(56)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
-		void GetMenuItem([In] short index, [In, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+		void GetMenuItem([In] short index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
 		
 		[DispId(57)]
 		[return: MarshalAs(UnmanagedType.BStr)]
