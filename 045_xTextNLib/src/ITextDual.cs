@@ -21,7 +21,7 @@ namespace xTextNLib
         void SetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string MenuCaption, [In] bool Enabled, [In] bool Hidden, [In] bool Separator);
         [DispId(76)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void GetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+        void GetMenuItem([In] short Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
         [DispId(77)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_MenuCaption([In] short Index);
