@@ -177,7 +177,7 @@ public interface IClndrDual
     [MethodImpl(MethodImplOptions.InternalCall), DispId(80), TypeLibFunc((short)64)]
     void SetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string MenuCaption, [In] bool Enabled, [In] bool Hidden, [In] bool Separator);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(81), TypeLibFunc((short)64)]
-    void GetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+    void GetMenuItem([In] short Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
     [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(82)]
     void GetPpgStatus([In] ref int lpStatus);
     [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(83)]
