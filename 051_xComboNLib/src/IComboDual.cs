@@ -234,7 +234,7 @@ namespace xComboNLib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(112)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        void GetMenuItem(short Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string lpsMenuCaption, [System.Runtime.InteropServices.In()] ref bool lpbEnabled, [System.Runtime.InteropServices.In()] ref bool lpbHidden, [System.Runtime.InteropServices.In()] ref bool lpbSeparator);
+        void GetMenuItem(short Index, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string lpsMenuCaption, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool lpbEnabled, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool lpbHidden, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool lpbSeparator);
         
         /// <summary>
         /// Takes its only argument as a ref int and is hidden, like the menu and column helpers
