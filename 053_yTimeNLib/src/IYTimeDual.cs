@@ -10,7 +10,7 @@ namespace yTimeNLib
     {
         [DispId(75)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        void GetMenuItem(short Index, [In][MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+        void GetMenuItem(short Index, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In][Out] ref bool lpbEnabled, [In][Out] ref bool lpbHidden, [In][Out] ref bool lpbSeparator);
 
         [DispId(76)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
