@@ -253,7 +253,7 @@ namespace yDateNLib
 
         [DispId(77)]
         [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FHIDDEN))]
-        void GetMenuItem([In]Int16 Index, [In, MarshalAsAttribute(UnmanagedType.BStr)] ref string lpsMenuCaption, [In] ref bool lpbEnabled, [In] ref bool lpbHidden, [In] ref bool lpbSeparator);
+        void GetMenuItem([In]Int16 Index, [In, Out, MarshalAsAttribute(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
 
         [DispId(78)]
         [TypeLibFunc((short)(FUNCFLAGS.FUNCFLAG_FHIDDEN))]
