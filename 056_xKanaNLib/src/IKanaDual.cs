@@ -113,7 +113,7 @@ namespace xKanaNLib
 		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(62)]
 		void SetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string MenuCaption, [In, MarshalAs(UnmanagedType.VariantBool)] bool Enabled, [In, MarshalAs(UnmanagedType.VariantBool)] bool Hidden, [In, MarshalAs(UnmanagedType.VariantBool)] bool Separator);
 		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(63)]
-		void GetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, MarshalAs(UnmanagedType.VariantBool)] ref bool lpbEnabled, [In, MarshalAs(UnmanagedType.VariantBool)] ref bool lpbHidden, [In, MarshalAs(UnmanagedType.VariantBool)] ref bool lpbSeparator);
+		void GetMenuItem([In] short Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out, MarshalAs(UnmanagedType.VariantBool)] ref bool lpbEnabled, [In, Out, MarshalAs(UnmanagedType.VariantBool)] ref bool lpbHidden, [In, Out, MarshalAs(UnmanagedType.VariantBool)] ref bool lpbSeparator);
 		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(64)]
 		void GetPpgStatus([In] ref int lpStatus);
 		[DispId(66)]
