@@ -155,7 +155,7 @@ namespace xDropNLib
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(111)]
     [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-    void GetMenuItem([In] short Index,[In, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption,[In] ref bool lpbEnabled,[In] ref bool lpbHidden,[In] ref bool lpbSeparator);
+    void GetMenuItem([In] short Index,[In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption,[In, Out] ref bool lpbEnabled,[In, Out] ref bool lpbHidden,[In, Out] ref bool lpbSeparator);
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(112)]
     [TypeLibFunc(TypeLibFuncFlags.FHidden)]
