@@ -34,6 +34,17 @@ namespace FormDesigner.Tests
             Type sinkEvents = sink.GetType().GetInterfaces().Single();
             foreach (MethodInfo method in sinkEvents.GetMethods())
                 SinkCallsDelegate(sink, method);
+
+            // a handler removed before any was added changes nothing (xFmtNLib has no event provider)
+            Type providerType = Library.GetType(sinkHelperName.Replace("SinkHelper", "EventProvider"));
+            if (providerType == null) return;
+            object provider = Activator.CreateInstance(providerType, Any, null, new object[] { null }, null);
+            foreach (MethodInfo remove in providerType.GetMethods().Where(m => m.Name.StartsWith("remove_")))
+            {
+                Type handler = remove.GetParameters()[0].ParameterType;
+                ParameterExpression[] ps = handler.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType)).ToArray();
+                remove.Invoke(provider, new object[] { Expression.Lambda(handler, Expression.Empty(), ps).Compile() });
+            }
         }
 
         // With no control behind it, each property of the wrapper throws InvalidActiveXStateException

@@ -144,7 +144,7 @@ namespace FormDesigner.Tests
         [Fact]
         public void ExecuteConvertsEveryListedFileAndReportsTheCount()
         {
-            string a = Write("a.vb", "Dim x As AxxCalcNLib.AxxCalcN\nDim y As AxxDateNLib.AxxDateN\n");
+            string a = Write("a.vb", "Dim x As AxxCalcNLib.AxxCalcN\n\nDim y As AxxDateNLib.AxxDateN\n");
             string b = Write("b.cs", "AxxNumNLib.AxxNumN n;\n");
             Open();
             form.optSource.Checked = true;
@@ -220,8 +220,11 @@ namespace FormDesigner.Tests
                 "Friend WithEvents C As AxxCalcNLib.AxxCalcN\n" +
                 "Friend A As AxxCalcNArray.AxxCalcNArray\n" +
                 "Dim s As String\n");
+            string big = Write("Big.vb", new string('\n', 100002));
             Open();
             form.optSource.Checked = true;
+            // a file longer than the line table fails alone, and the next file still converts
+            Assert.Throws<IndexOutOfRangeException>(() => form.ConvFile(ref big));
             form.ConvFile(ref source);
             Assert.Equal(new[] {
                 "Friend WithEvents C As Dalvafen.FormDesigner.AxxCalcN",
