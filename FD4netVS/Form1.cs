@@ -27,7 +27,7 @@ namespace FD4netVS
 		/// Highest valid index into the three parallel tables below. Each table holds 30 entries,
 		/// so the loops run from 0 to 29 inclusive.
 		/// </summary>
-		const int ControlCount = 29;
+		const int LastControlIndex = 29;
 		const string strFDNS = "Dalvafen.FormDesigner";
 		string strOcxPath;
 		string strVbc;
@@ -36,7 +36,7 @@ namespace FD4netVS
 		/// Entry i here, in strLibs and in strGuids describes the same control, so all three tables
 		/// must stay in the same order.
 		/// </summary>
-		object strArrayLibs = new string[30] {
+		string[] strArrayLibs = new string[30] {
 			"AxxAcLblNArray", 
 			"AxxCalcNArray", 
 			"AxxCmdBtnNArray", 
@@ -68,7 +68,7 @@ namespace FD4netVS
 			"AxyDateNArray", 
 			"AxyTimeNArray"
 		};
-		object strLibs = new string[30] {
+		string[] strLibs = new string[30] {
 			"AxxAcLblNLib", 
 			"AxxCalcNLib", 
 			"AxxCBtnNLib", 
@@ -100,7 +100,7 @@ namespace FD4netVS
 			"AxyDateNLib", 
 			"AxyTimeNLib"
 		};
-		object strGuids = new string[30] {
+		string[] strGuids = new string[30] {
 			"{64012480-1568-4EBA-8DFE-69D22C9D106A}", 
 			"{098F60D3-5618-4B65-AFF7-4E6854989E87}", 
 			"{323DBF23-9372-4ADC-80FF-0ABA14A5F694}", 
@@ -165,13 +165,11 @@ namespace FD4netVS
 			}
 
 			cmnDlg.ShowDialog();
-			string fileName;
 			string[] items = cmnDlg.FileNames;
 			// FileNames is empty when the dialog is cancelled, so nothing is added. Repeated picks
 			// add duplicate entries.
 			for (int index = 0; index < items.Length; index++) {
-				fileName = items[index];
-				lstFiles.Items.Add(fileName);
+				lstFiles.Items.Add(items[index]);
 			}
 			CheckDeleteAndExecuteBtn();
 		}
@@ -213,8 +211,8 @@ namespace FD4netVS
 			short savedLeft = Convert.ToInt16(Interaction.GetSetting(Assembly.GetExecutingAssembly().GetName().Name, "Settings", "Left", Convert.ToString(-1000)));
 			short savedTop = Convert.ToInt16(Interaction.GetSetting(Assembly.GetExecutingAssembly().GetName().Name, "Settings", "Top", Convert.ToString(-1000)));
 			if (savedLeft >= 0) {
-				Left = (int)savedLeft;
-				Top = (int)savedTop;
+				Left = savedLeft;
+				Top = savedTop;
 			}
 
 			RegistryKey regKey = Registry.CurrentUser;
@@ -338,13 +336,13 @@ namespace FD4netVS
 				// Only a file whose name exactly matches an entry in strArrayLibs is compiled, for
 				// example "AxxCalcNArray.vb" with AxxCalcNLib.dll. Any other file is left
 				// untouched.
-				for (int i = 0; i <= ControlCount; i++) {
+				for (int i = 0; i <= LastControlIndex; i++) {
 					// array
-					if (Path.GetFileName(fileName) == Convert.ToString(((Array)strArrayLibs).GetValue(i)) + ".vb") {
+					if (Path.GetFileName(fileName) == strArrayLibs[i] + ".vb") {
 						string strOcxName = Path.ChangeExtension(fileName, ".dll");
-						string strCmdArg = strArg + "\"" + strOcxPath + Convert.ToString(((Array)strLibs).GetValue(i)) +
+						string strCmdArg = strArg + "\"" + strOcxPath + strLibs[i] +
 							".dll\" /out:\"" + strOcxName + "\" \"" + fileName + "\"";
-						string Exestr = "\""+strVbc + "\" " + strCmdArg + "";
+						string Exestr = "\""+strVbc + "\" " + strCmdArg;
 						// Shell is called with Wait set to false, so the compiler runs hidden and
 						// this method returns at once. convCount therefore counts compiler
 						// launches, not finished compiles.
@@ -412,8 +410,8 @@ namespace FD4netVS
 		private void ConvRef(XmlDocument doc, XmlAttributeCollection attrs)
 		{
 			//libs
-			XmlAttribute attr3 = doc.CreateAttribute("AssemblyName");
-			XmlAttribute attr4 = doc.CreateAttribute("HintPath");
+			XmlAttribute attrAssemblyName = doc.CreateAttribute("AssemblyName");
+			XmlAttribute attrHintPath = doc.CreateAttribute("HintPath");
 
             // Non-element children such as whitespace nodes have no attributes, so they return
             // here.
@@ -421,8 +419,8 @@ namespace FD4netVS
 
             XmlAttribute attr = attrs["Guid"];
             if (attr != null) {
-                for (int i = 0; i <= ControlCount; i++) {
-                    if (attr.Value == Convert.ToString(((Array)strGuids).GetValue(i))) {
+                for (int i = 0; i <= LastControlIndex; i++) {
+                    if (attr.Value == strGuids[i]) {
                         // The COM identity attributes are removed and replaced with AssemblyName
                         // and HintPath built from the entry's Name. For example, Name
                         // "AxxCalcNLib" becomes HintPath strOcxPath + "AxxCalcNLib.dll".
@@ -432,10 +430,10 @@ namespace FD4netVS
                         attrs.Remove(attrs["Lcid"]);
                         attrs.Remove(attrs["WrapperTool"]);
                         attr = attrs["Name"];
-                        attr3.Value = attr.Value;
-                        attrs.Append(attr3);
-                        attr4.Value = strOcxPath + attr.Value + ".dll";
-                        attrs.Append(attr4);
+                        attrAssemblyName.Value = attr.Value;
+                        attrs.Append(attrAssemblyName);
+                        attrHintPath.Value = strOcxPath + attr.Value + ".dll";
+                        attrs.Append(attrHintPath);
 
                         convCount++;
                     }
@@ -452,7 +450,7 @@ namespace FD4netVS
 			while (true) {
 				// First, every library prefix is replaced with the namespace, for example
 				// "AxxCalcNLib.Foo" becomes "Dalvafen.FormDesigner.Foo".
-				string result = Strings.Replace(str, Convert.ToString(((Array)strLibs).GetValue(i)),
+				string result = Strings.Replace(str, strLibs[i],
 					strFDNS, 1, -1, CompareMethod.Binary) ?? str;
 				if (result != str) {
 					convCount++;
@@ -463,9 +461,9 @@ namespace FD4netVS
 				// convCount rises once for each pattern that changes the line, however many times
 				// that pattern occurs.
 				result = Strings.Replace(str,
-					Convert.ToString(((Array)strArrayLibs).GetValue(i)) + "." +
-						Convert.ToString(((Array)strArrayLibs).GetValue(i)),
-					strFDNS + "." + Convert.ToString(((Array)strArrayLibs).GetValue(i)), 1, -1, CompareMethod.Binary) ?? str;
+					strArrayLibs[i] + "." +
+						strArrayLibs[i],
+					strFDNS + "." + strArrayLibs[i], 1, -1, CompareMethod.Binary) ?? str;
 				if (result != str) {
 					convCount++;
 					str = result;
@@ -473,7 +471,7 @@ namespace FD4netVS
 
 				i++;
 				// The line is returned after all 30 table entries have been applied in order.
-				if(i > ControlCount){
+				if(i > LastControlIndex){
 					return str;
 				}
 			}
