@@ -540,10 +540,10 @@ namespace Sample2
         /// <param name="fileName">CSVファイル</param>
         private void LoadKakeiboFile(String fileName)
         {
-            String ib;
-            String ic;
+            String line;
+            int skip;
             String wValue;
-            int ia, id, ie;
+            int column, fieldEnd, fieldStart;
 
             // Reused for every line, but only the amounts are reset per line, so an empty date or
             // description column keeps the previous line's value.
@@ -567,17 +567,17 @@ namespace Sample2
             // zero amounts.
             while (sr.Peek() != -1)
             {
-                ib = sr.ReadLine();
+                line = sr.ReadLine();
                 //--------------------------------------
                 // CSVファイル読込
                 //--------------------------------------
                 wItem.Syunyu = 0;
                 wItem.Sisyutu = 0;
-                ie = 0;
+                fieldStart = 0;
                 // Walks up to seven columns in this order: date, description, income, expense,
-                // income total, expense total and carried-over balance. ie marks the start of the
-                // current field.
-                for (ia = 0; ia <= 7 - 1; ia++)
+                // income total, expense total and carried-over balance. fieldStart marks the start of
+                // the current field.
+                for (column = 0; column <= 7 - 1; column++)
                 {
                      // Grows the array to cntItems + 1 so the store after the loop has a slot at
                      // index cntItems; for the first entry the one-slot array from Sample2_Load
@@ -587,8 +587,7 @@ namespace Sample2
                      if (this.cntItems != 0)
                      {
                          // これまでの家計簿明細情報を領域に確保
-                         Item[] lstWkLines = new Item[this.cntItems - 1];
-                         lstWkLines = this.lstItems;
+                         Item[] lstWkLines = this.lstItems;
                          this.lstItems = new Item[this.cntItems + 1];
                          for (int wkndx = 0; wkndx < lstWkLines.Length; wkndx++)
                          {
@@ -598,27 +597,27 @@ namespace Sample2
                      //--------------------------------------
                      // CSVファイルの１行を配列化する
                      //--------------------------------------
-                     if (ie >= ib.Length) break;
+                     if (fieldStart >= line.Length) break;
                      // An unquoted field ends at the next comma and the scan resumes one past it.
                      // A quoted field ends at the next quote and the scan resumes two past it,
                      // skipping the quote and the comma that follows.
-                     if (ib.Substring(ie, 1) != "\"")
+                     if (line.Substring(fieldStart, 1) != "\"")
                      {
-                         id = ib.IndexOf(",", ie);
-                         ic = 1 + "";
+                         fieldEnd = line.IndexOf(",", fieldStart);
+                         skip = 1;
                      }
                      else
                      {
-                         ie = ie + 1;
-                         id = ib.IndexOf("\"", ie);
-                         ic = 2 + "";
+                         fieldStart = fieldStart + 1;
+                         fieldEnd = line.IndexOf("\"", fieldStart);
+                         skip = 2;
                      }
-                     // An empty field (id equal to ie) or a missing delimiter (id of -1) stores
-                     // nothing, leaving that column's earlier value in place.
-                     if (id > ie)
+                     // An empty field (fieldEnd equal to fieldStart) or a missing delimiter (fieldEnd of
+                     // -1) stores nothing, leaving that column's earlier value in place.
+                     if (fieldEnd > fieldStart)
                      {
-                         wValue = ib.Substring(ie, id - ie);
-                         switch (ia)
+                         wValue = line.Substring(fieldStart, fieldEnd - fieldStart);
+                         switch (column)
                          {
                              // DateTime.Parse reads the text using the current culture and throws
                              // if it cannot.
@@ -655,9 +654,9 @@ namespace Sample2
                                  break;
                          }
                      }
-                     if (id != 0)
+                     if (fieldEnd != 0)
                      {
-                         ie = id + int.Parse(ic);
+                         fieldStart = fieldEnd + skip;
                      }
                 }
                 // 家計簿明細に一行セット
