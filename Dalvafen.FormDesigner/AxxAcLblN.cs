@@ -37,7 +37,7 @@ namespace Dalvafen.FormDesigner
                 if ((((this.ocx != null) 
                             && this.PropsValid())))
                 {
-                    return (System.Drawing.Font)GetFontFromIFont(this.ocx.Font);
+                    return GetFontFromIFont(this.ocx.Font);
                 }
                 return base.Font;
             }

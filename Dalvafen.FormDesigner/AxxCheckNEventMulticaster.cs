@@ -32,7 +32,7 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_BeforePopupEvent e = new _DxCheckEvents_BeforePopupEvent(cancel);
             this.parent.RaiseOnBeforePopup(this.parent, e);
-            cancel = ((bool)((bool)e.cancel));
+            cancel = e.cancel;
         }
 
         /// <summary>
@@ -52,16 +52,16 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_CursorKeyUpEvent e = new _DxCheckEvents_CursorKeyUpEvent(keyCode, shift);
             this.parent.RaiseOnCursorKeyUp(this.parent, e);
-            keyCode = ((short)((short)e.keyCode));
-            shift = ((short)((short)e.shift));
+            keyCode = e.keyCode;
+            shift = e.shift;
         }
 
         public virtual void CursorKeyDown(ref Int16 keyCode, ref Int16 shift)
         {
             _DxCheckEvents_CursorKeyDownEvent e = new _DxCheckEvents_CursorKeyDownEvent(keyCode, shift);
             this.parent.RaiseOnCursorKeyDown(this.parent, e);
-            keyCode = ((short)((short)e.keyCode));
-            shift = ((short)((short)e.shift));
+            keyCode = e.keyCode;
+            shift = e.shift;
         }
 
         /// <summary>
@@ -73,11 +73,11 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_OLEDragDropEvent e = new _DxCheckEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
             this.parent.RaiseOnOLEDragDrop(this.parent, e);
-            effect = ((int)((int)e.effect));
-            button = ((short)((short)e.button));
-            shift = ((short)((short)e.shift));
-            x = ((float)((float)e.x));
-            y = ((float)((float)e.y));
+            effect = e.effect;
+            button = e.button;
+            shift = e.shift;
+            x = ((float)e.x);
+            y = ((float)e.y);
         }
 
         /// <summary>
@@ -87,11 +87,11 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_OLEDragOverEvent e = new _DxCheckEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
             this.parent.RaiseOnOLEDragOver(this.parent, e);
-            effect = ((int)((int)e.effect));
-            button = ((short)((short)e.button));
-            shift = ((short)((short)e.shift));
-            x = ((float)((float)e.x));
-            y = ((float)((float)e.y));
+            effect = e.effect;
+            button = e.button;
+            shift = e.shift;
+            x = ((float)e.x);
+            y = ((float)e.y);
         }
 
         /// <summary>
@@ -101,8 +101,8 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_OLEGiveFeedbackEvent e = new _DxCheckEvents_OLEGiveFeedbackEvent(effect, defaultcursors);
             this.parent.RaiseOnOLEGiveFeedback(this.parent, e);
-            effect = ((int)((int)e.effect));
-            defaultcursors = ((bool)((bool)e.defaultcursors));
+            effect = e.effect;
+            defaultcursors = e.defaultcursors;
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_OLEStartDragEvent e = new _DxCheckEvents_OLEStartDragEvent(data, allowedeffects);
             this.parent.RaiseOnOLEStartDrag(this.parent, e);
-            allowedeffects = ((int)((int)e.allowedeffects));
+            allowedeffects = e.allowedeffects;
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_FocusMoveEvent e = new _DxCheckEvents_FocusMoveEvent(cancel);
             this.parent.RaiseOnFocusMove(this.parent, e);
-            cancel = ((bool)((bool)e.cancel));
+            cancel = e.cancel;
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_KeyUpEvent e = new _DxCheckEvents_KeyUpEvent(keyCode, shift);
             this.parent.RaiseOnKeyUpEvent(this.parent, e);
-            keyCode = ((short)((short)e.keyCode));
+            keyCode = e.keyCode;
         }
 
         /// <summary>
@@ -173,14 +173,14 @@ namespace Dalvafen.FormDesigner
         {
             _DxCheckEvents_KeyPressEvent e = new _DxCheckEvents_KeyPressEvent(keyAscii);
             this.parent.RaiseOnKeyPressEvent(this.parent, e);
-            keyAscii = ((short)((short)e.keyAscii));
+            keyAscii = e.keyAscii;
         }
 
         public virtual void KeyDown(ref System.Int16 keyCode, System.Int16 shift)
         {
             _DxCheckEvents_KeyDownEvent e = new _DxCheckEvents_KeyDownEvent(keyCode, shift);
             this.parent.RaiseOnKeyDownEvent(this.parent, e);
-            keyCode = ((short)((short)e.keyCode));
+            keyCode = e.keyCode;
         }
 
         /// <summary>

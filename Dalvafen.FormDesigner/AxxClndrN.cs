@@ -367,7 +367,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("DayFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.DayFont)));
+                return AxHost.GetFontFromIFont(this.ocx.DayFont);
             }
             set {
                 if ((this.ocx == null))
@@ -390,7 +390,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("TitleFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.TitleFont)));
+                return AxHost.GetFontFromIFont(this.ocx.TitleFont);
             }
             set {
                 if ((this.ocx == null))
@@ -413,7 +413,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("WeekFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.WeekFont)));
+                return AxHost.GetFontFromIFont(this.ocx.WeekFont);
             }
             set {
                 if ((this.ocx == null))
@@ -840,7 +840,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("SelectersFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.SelectersFont)));
+                return AxHost.GetFontFromIFont(this.ocx.SelectersFont);
             }
             set {
                 if ((this.ocx == null))
@@ -1765,7 +1765,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("RokuyoFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.RokuyoFont)));
+                return AxHost.GetFontFromIFont(this.ocx.RokuyoFont);
             }
             set {
                 if ((this.ocx == null))
@@ -2058,7 +2058,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.CaptionFont)));
+                return AxHost.GetFontFromIFont(this.ocx.CaptionFont);
             }
             set {
                 if ((this.ocx == null))

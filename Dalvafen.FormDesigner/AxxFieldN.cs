@@ -76,7 +76,7 @@ namespace Dalvafen.FormDesigner
             get
             {
                 if ((ocx != null) && this.PropsValid())
-                    return (Font)GetFontFromIFont(ocx.Font);
+                    return GetFontFromIFont(ocx.Font);
                 else
                     return base.Font;
             }
@@ -304,7 +304,7 @@ namespace Dalvafen.FormDesigner
             get
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
-                return (Image)AxHost.GetPictureFromIPicture(ocx.MouseIcon);
+                return AxHost.GetPictureFromIPicture(ocx.MouseIcon);
             }
             set
             {
@@ -570,7 +570,7 @@ namespace Dalvafen.FormDesigner
             get
             {
                 if (ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionFont", AxHost.ActiveXInvokeKind.PropertyGet);
-                return (Font)GetFontFromIFont(ocx.CaptionFont);
+                return GetFontFromIFont(ocx.CaptionFont);
             }
             set
             {

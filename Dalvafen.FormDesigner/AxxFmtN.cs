@@ -57,7 +57,7 @@ namespace Dalvafen.FormDesigner
                 base.BackColor = value;
                 if (this.ocx != null)
                 {
-                    this.ocx.BackColor = (uint) AxHost.GetOleColorFromColor(value);
+                    this.ocx.BackColor = AxHost.GetOleColorFromColor(value);
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace Dalvafen.FormDesigner
                 base.ForeColor = value;
                 if (this.ocx != null)
                 {
-                    this.ocx.ForeColor = (uint) AxHost.GetOleColorFromColor(value);
+                    this.ocx.ForeColor = AxHost.GetOleColorFromColor(value);
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("FocusColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.FocusColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.FocusColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -470,7 +470,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.CaptionColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.CaptionColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -512,7 +512,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionFocusColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.CaptionFocusColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.CaptionFocusColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -575,7 +575,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("InputAreaColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.InputAreaColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.InputAreaColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -638,7 +638,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("InputAreaBorderColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.InputAreaBorderColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.InputAreaBorderColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -680,7 +680,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("BorderColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BorderColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.BorderColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -722,7 +722,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("ShadowColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.ShadowColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.ShadowColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -764,7 +764,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("LightColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.LightColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.LightColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -953,7 +953,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("DisabledColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.DisabledColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.DisabledColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1058,7 +1058,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionDisabledColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.CaptionDisabledColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.CaptionDisabledColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1205,7 +1205,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionPointedColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.CaptionPointedColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.CaptionPointedColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1541,7 +1541,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("SepStartColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.SepStartColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.SepStartColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -1583,7 +1583,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("SepStepColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.SepStepColor = (uint) AxHost.GetOleColorFromColor(value);
+                this.ocx.SepStepColor = AxHost.GetOleColorFromColor(value);
             }
         }
 

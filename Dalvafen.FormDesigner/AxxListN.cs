@@ -2746,7 +2746,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("set_ItemForeColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			ocx.set_ItemForeColor(index, (uint) pVal);
+			ocx.set_ItemForeColor(index, pVal);
 		}
 
 		/// <summary>
@@ -2766,7 +2766,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_ItemForeColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (uint) ocx.get_ItemForeColor(index);
+			return ocx.get_ItemForeColor(index);
 		}
 
 		/// <summary>
@@ -2786,7 +2786,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("set_ItemBackColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			ocx[index] = (uint) pVal;
+			ocx[index] = pVal;
 		}
 
 		/// <summary>
@@ -2806,7 +2806,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_ItemBackColor",AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (uint) ocx[index];
+			return ocx[index];
 		}
 
 		/// <summary>

@@ -135,7 +135,7 @@ namespace Dalvafen.FormDesigner
             {
                 if ((ocx != null) && (PropsValid()))
                 {
-                    return ((Font)(GetFontFromIFont(ocx.Font)));
+                    return GetFontFromIFont(ocx.Font);
                 }
                 else
                 {
@@ -883,7 +883,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.MouseIcon)));
+                return GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             set
             {
@@ -976,7 +976,7 @@ namespace Dalvafen.FormDesigner
                 {
                     throw new AxHost.InvalidActiveXStateException("CaptionFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Font)(GetFontFromIFont(this.ocx.CaptionFont)));
+                return GetFontFromIFont(this.ocx.CaptionFont);
             }
             set
             {

@@ -36,7 +36,7 @@ namespace Dalvafen.FormDesigner
 		    // whatever a handler left in e.cancel. For example, false goes in and a handler
 		    // setting true sends true back.
 		    _DxOptionEvents_BeforePopupEvent e = new _DxOptionEvents_BeforePopupEvent(cancel);
-		    parent.RaiseOnBeforePopup((object)parent, e);
+		    parent.RaiseOnBeforePopup(parent, e);
 		    cancel = e.cancel;
 		}
 
@@ -45,13 +45,13 @@ namespace Dalvafen.FormDesigner
 		    // menuID is passed by value, so nothing is copied back and handler changes to e are
 		    // discarded.
 		    _DxOptionEvents_MenuClickedEvent e = new _DxOptionEvents_MenuClickedEvent(menuID);
-		    parent.RaiseOnMenuClicked((object)parent, e);
+		    parent.RaiseOnMenuClicked(parent, e);
 		}
 
 		public virtual void CursorKeyUp(ref short keyCode, ref short shift)
 		{
 		    _DxOptionEvents_CursorKeyUpEvent e = new _DxOptionEvents_CursorKeyUpEvent(keyCode, shift);
-		    parent.RaiseOnCursorKeyUp((object)parent, e);
+		    parent.RaiseOnCursorKeyUp(parent, e);
 		    // The write-back runs only after RaiseOnCursorKeyUp returns normally. If a handler
 		    // throws, keyCode and shift keep the values the control passed in.
 		    keyCode = e.keyCode;
@@ -61,7 +61,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void CursorKeyDown(ref short keyCode, ref short shift)
 		{
 		    _DxOptionEvents_CursorKeyDownEvent e = new _DxOptionEvents_CursorKeyDownEvent(keyCode, shift);
-		    parent.RaiseOnCursorKeyDown((object)parent, e);
+		    parent.RaiseOnCursorKeyDown(parent, e);
 		    keyCode = e.keyCode;
 		    shift = e.shift;
 		}
@@ -71,7 +71,7 @@ namespace Dalvafen.FormDesigner
 		    // data is passed by value and never written back. Only effect, button, shift, x and y
 		    // flow back to the control.
 		    _DxOptionEvents_OLEDragDropEvent e = new _DxOptionEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
-		    parent.RaiseOnOLEDragDrop((object)parent, e);
+		    parent.RaiseOnOLEDragDrop(parent, e);
 		    effect = e.effect;
 		    button = e.button;
 		    shift = e.shift;
@@ -84,7 +84,7 @@ namespace Dalvafen.FormDesigner
 		    // state is input only: it goes into e but is not copied back, unlike the five ref
 		    // values.
 		    _DxOptionEvents_OLEDragOverEvent e = new _DxOptionEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
-		    parent.RaiseOnOLEDragOver((object)parent, e);
+		    parent.RaiseOnOLEDragOver(parent, e);
 		    effect = e.effect;
 		    button = e.button;
 		    shift = e.shift;
@@ -95,7 +95,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLEGiveFeedback(ref int effect, ref bool defaultcursors)
 		{
 		    _DxOptionEvents_OLEGiveFeedbackEvent e = new _DxOptionEvents_OLEGiveFeedbackEvent(effect, defaultcursors);
-		    parent.RaiseOnOLEGiveFeedback((object)parent, e);
+		    parent.RaiseOnOLEGiveFeedback(parent, e);
 		    effect = e.effect;
 		    defaultcursors = e.defaultcursors;
 		}
@@ -103,7 +103,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLEStartDrag(xCmnObjsN.DataObject data, ref int allowedeffects)
 		{
 		    _DxOptionEvents_OLEStartDragEvent e = new _DxOptionEvents_OLEStartDragEvent(data, allowedeffects);
-		    parent.RaiseOnOLEStartDrag((object)parent, e);
+		    parent.RaiseOnOLEStartDrag(parent, e);
 		    allowedeffects = e.allowedeffects;
 		}
 
@@ -114,13 +114,13 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLECompleteDrag(int effect)
 		{
 		    _DxOptionEvents_OLECompleteDragEvent e = new _DxOptionEvents_OLECompleteDragEvent(effect);
-		    parent.RaiseOnOLECompleteDrag((object)parent, e);
+		    parent.RaiseOnOLECompleteDrag(parent, e);
 		}
 
 		public virtual void FocusMove(ref bool cancel)
 		{
 		    _DxOptionEvents_FocusMoveEvent e = new _DxOptionEvents_FocusMoveEvent(cancel);
-		    parent.RaiseOnFocusMove((object)parent, e);
+		    parent.RaiseOnFocusMove(parent, e);
 		    cancel = e.cancel;
 		}
 
@@ -129,25 +129,25 @@ namespace Dalvafen.FormDesigner
 		    // The mouse callbacks take no ref parameters, so handlers can observe these values but
 		    // not change them.
 		    _DxOptionEvents_MouseUpEvent e = new _DxOptionEvents_MouseUpEvent(button, shift, x, y);
-		    parent.RaiseOnMouseUpEvent((object)parent, e);
+		    parent.RaiseOnMouseUpEvent(parent, e);
 		}
 
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
 		    _DxOptionEvents_MouseMoveEvent e = new _DxOptionEvents_MouseMoveEvent(button, shift, x, y);
-		    parent.RaiseOnMouseMoveEvent((object)parent, e);
+		    parent.RaiseOnMouseMoveEvent(parent, e);
 		}
 
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
 		    _DxOptionEvents_MouseDownEvent e = new _DxOptionEvents_MouseDownEvent(button, shift, x, y);
-		    parent.RaiseOnMouseDownEvent((object)parent, e);
+		    parent.RaiseOnMouseDownEvent(parent, e);
 		}
 
 		public virtual void KeyUp(ref short keyCode, short shift)
 		{
 		    _DxOptionEvents_KeyUpEvent e = new _DxOptionEvents_KeyUpEvent(keyCode, shift);
-		    parent.RaiseOnKeyUpEvent((object)parent, e);
+		    parent.RaiseOnKeyUpEvent(parent, e);
 		    // shift is passed by value in this callback, so only keyCode returns to the control.
 		    keyCode = e.keyCode;
 		}
@@ -155,7 +155,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void KeyPress(ref short keyAscii)
 		{
 		    _DxOptionEvents_KeyPressEvent e = new _DxOptionEvents_KeyPressEvent(keyAscii);
-		    parent.RaiseOnKeyPressEvent((object)parent, e);
+		    parent.RaiseOnKeyPressEvent(parent, e);
 		    // keyAscii returns as left by the handlers, so setting e.keyAscii replaces the key
 		    // value the control receives.
 		    keyAscii = e.keyAscii;
@@ -164,7 +164,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void KeyDown(ref short keyCode, short shift)
 		{
 		    _DxOptionEvents_KeyDownEvent e = new _DxOptionEvents_KeyDownEvent(keyCode, shift);
-		    parent.RaiseOnKeyDownEvent((object)parent, e);
+		    parent.RaiseOnKeyDownEvent(parent, e);
 		    keyCode = e.keyCode;
 		}
 
@@ -173,7 +173,7 @@ namespace Dalvafen.FormDesigner
 		    // Click carries no arguments, so a plain EventArgs is raised and nothing is written
 		    // back.
 		    System.EventArgs e = new System.EventArgs();
-		    parent.RaiseOnClickEvent((object)parent, e);
+		    parent.RaiseOnClickEvent(parent, e);
 		}
 	}
 }

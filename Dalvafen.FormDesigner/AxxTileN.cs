@@ -51,8 +51,7 @@ namespace Dalvafen.FormDesigner
 			{
 				if(ocx == null) 
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Picture",System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Drawing.Image)
-					System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.Picture);
+				return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.Picture);
 			}
 			set
 			{
@@ -145,7 +144,6 @@ namespace Dalvafen.FormDesigner
 				//the cookie will allow us to track this ActiveX control events in .NET
 				this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(
 					this.ocx, 
-					(object)
 					this.eventMulticaster, 
 					typeof(xTileNLib._DxTileEvents)); 
 			} 

@@ -337,7 +337,7 @@ namespace Dalvafen.FormDesigner
                 {
                     // While the control is attached, every read asks AxHost to convert the
                     // control's COM font into a System.Drawing.Font.
-                    return ((Font)(AxHost.GetFontFromIFont(this.ocx.Font)));
+                    return AxHost.GetFontFromIFont(this.ocx.Font);
                 }
                 return base.Font;
             }
@@ -920,7 +920,7 @@ namespace Dalvafen.FormDesigner
                 }
                 // GetPictureFromIPicture turns the control's COM picture into an Image on every
                 // read.
-                return ((Image)(AxHost.GetPictureFromIPicture(this.ocx.MouseIcon)));
+                return AxHost.GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             set
             {
@@ -1171,7 +1171,7 @@ namespace Dalvafen.FormDesigner
                 }
                 // Converts the control's COM caption font into a System.Drawing.Font on every
                 // read.
-                return ((Font)(AxHost.GetFontFromIFont(this.ocx.CaptionFont)));
+                return AxHost.GetFontFromIFont(this.ocx.CaptionFont);
             }
             set
             {

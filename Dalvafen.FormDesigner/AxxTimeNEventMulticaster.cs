@@ -36,7 +36,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLECompleteDrag(int effect)
 		{			
 			_DxTimeEvents_OLECompleteDragEvent	e = new _DxTimeEvents_OLECompleteDragEvent(effect);			
-			parent.RaiseOnOLECompleteDrag((object)parent, e);		
+			parent.RaiseOnOLECompleteDrag(parent, e);		
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLEStartDrag(xCmnObjsN.DataObject data, ref int allowedeffects)
 		{
 			_DxTimeEvents_OLEStartDragEvent	e = new _DxTimeEvents_OLEStartDragEvent(data, allowedeffects);			
-			parent.RaiseOnOLEStartDrag((object)parent, e);		
+			parent.RaiseOnOLEStartDrag(parent, e);		
 			allowedeffects = e.allowedeffects;
 		}
 
@@ -57,7 +57,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLEGiveFeedback(ref int effect, ref bool defaultcursors)
 		{
 			_DxTimeEvents_OLEGiveFeedbackEvent	e = new _DxTimeEvents_OLEGiveFeedbackEvent(effect, defaultcursors);			
-			parent.RaiseOnOLEGiveFeedback((object)parent, e);		
+			parent.RaiseOnOLEGiveFeedback(parent, e);		
 			effect = e.effect;
 			defaultcursors = e.defaultcursors;
 		}
@@ -69,7 +69,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLEDragOver(xCmnObjsN.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, short state)
 		{
 			_DxTimeEvents_OLEDragOverEvent	e = new _DxTimeEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);			
-			parent.RaiseOnOLEDragOver((object)parent, e);		
+			parent.RaiseOnOLEDragOver(parent, e);		
 			effect = e.effect;
 			button = e.button;
 			shift = e.shift;
@@ -80,7 +80,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void OLEDragDrop(xCmnObjsN.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
 		{
 			_DxTimeEvents_OLEDragDropEvent	e = new _DxTimeEvents_OLEDragDropEvent(data, effect, button, shift, x, y);			
-			parent.RaiseOnOLEDragDrop((object)parent, e);		
+			parent.RaiseOnOLEDragDrop(parent, e);		
 			effect = e.effect;
 			button = e.button;
 			shift = e.shift;
@@ -95,39 +95,39 @@ namespace Dalvafen.FormDesigner
 		public virtual void FocusMove(ref bool cancel)
 		{
 			_DxTimeEvents_FocusMoveEvent	e = new _DxTimeEvents_FocusMoveEvent(cancel);			
-			parent.RaiseOnFocusMove((object)parent, e);		
+			parent.RaiseOnFocusMove(parent, e);		
 			cancel = e.cancel;
 		}
 	
 		public virtual void MenuClicked(short menuID)
 		{
 			_DxTimeEvents_MenuClickedEvent	e = new _DxTimeEvents_MenuClickedEvent(menuID);			
-			parent.RaiseOnMenuClicked((object)parent, e);		
+			parent.RaiseOnMenuClicked(parent, e);		
 		}
 
 		public virtual void BeforePopup(ref bool cancel)
 		{
 			_DxTimeEvents_BeforePopupEvent	e = new _DxTimeEvents_BeforePopupEvent(cancel);			
-			parent.RaiseOnBeforePopup((object)parent, e);		
+			parent.RaiseOnBeforePopup(parent, e);		
 			cancel = e.cancel;
 		}
 
 		public virtual void SpinDown()
 		{
 			System.EventArgs	e = new System.EventArgs();			
-			parent.RaiseOnSpinDown((object)parent, e);		
+			parent.RaiseOnSpinDown(parent, e);		
 		}
 
 		public virtual void SpinUp()
 		{
 			System.EventArgs	e = new System.EventArgs();			
-			parent.RaiseOnSpinUp((object)parent, e);		
+			parent.RaiseOnSpinUp(parent, e);		
 		}
 
 		public virtual void OutofRange()
 		{
 			System.EventArgs	e = new System.EventArgs();			
-			parent.RaiseOnOutofRange((object)parent, e);		
+			parent.RaiseOnOutofRange(parent, e);		
 		}
 
 		/// <summary>
@@ -137,19 +137,19 @@ namespace Dalvafen.FormDesigner
 		public virtual void MouseUp(short button, short shift, int x, int y)
 		{
 			_DxTimeEvents_MouseUpEvent	e = new _DxTimeEvents_MouseUpEvent(button, shift, x, y);			
-			parent.RaiseOnMouseUpEvent((object)parent, e);		
+			parent.RaiseOnMouseUpEvent(parent, e);		
 		}
 
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
 			_DxTimeEvents_MouseMoveEvent	e = new _DxTimeEvents_MouseMoveEvent(button, shift, x, y);			
-			parent.RaiseOnMouseMoveEvent((object)parent, e);		
+			parent.RaiseOnMouseMoveEvent(parent, e);		
 		}
 
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
 			_DxTimeEvents_MouseDownEvent	e = new _DxTimeEvents_MouseDownEvent(button, shift, x, y);			
-			parent.RaiseOnMouseDownEvent((object)parent, e);		
+			parent.RaiseOnMouseDownEvent(parent, e);		
 		}
 
 		/// <summary>
@@ -159,7 +159,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void KeyUp(ref short keyCode, short shift)
 		{
 			_DxTimeEvents_KeyUpEvent	e = new _DxTimeEvents_KeyUpEvent(keyCode, shift);			
-			parent.RaiseOnKeyUpEvent((object)parent, e);		
+			parent.RaiseOnKeyUpEvent(parent, e);		
 			keyCode = e.keyCode;
 		}
 
@@ -170,33 +170,33 @@ namespace Dalvafen.FormDesigner
 		public virtual void KeyPress(ref short keyAscii)
 		{
 			_DxTimeEvents_KeyPressEvent	e = new _DxTimeEvents_KeyPressEvent(keyAscii);			
-			parent.RaiseOnKeyPressEvent((object)parent, e);		
+			parent.RaiseOnKeyPressEvent(parent, e);		
 			keyAscii = e.keyAscii;
 		}
 
 		public virtual void KeyDown(ref short keyCode, short shift)
 		{
 			_DxTimeEvents_KeyDownEvent	e = new _DxTimeEvents_KeyDownEvent(keyCode, shift);			
-			parent.RaiseOnKeyDownEvent((object)parent, e);		
+			parent.RaiseOnKeyDownEvent(parent, e);		
 			keyCode = e.keyCode;
 		}
 
 		public virtual void ErrorInput()
 		{
 			System.EventArgs	e = new System.EventArgs();			
-			parent.RaiseOnErrorInput((object)parent, e);		
+			parent.RaiseOnErrorInput(parent, e);		
 		}
 
 		public virtual void DblClick()
 		{
 			System.EventArgs	e = new System.EventArgs();			
-			parent.RaiseOnDblClick((object)parent, e);		
+			parent.RaiseOnDblClick(parent, e);		
 		}
 
 		public virtual void Click()
 		{
 			System.EventArgs	e = new System.EventArgs();			
-			parent.RaiseOnClickEvent((object)parent, e);		
+			parent.RaiseOnClickEvent(parent, e);		
 		}
 
 		/// <summary>
@@ -206,7 +206,7 @@ namespace Dalvafen.FormDesigner
 		public virtual void ChangeValue()
 		{
 			System.EventArgs	e = new System.EventArgs();			
-			parent.RaiseOnChangeValue((object)parent, e);		
+			parent.RaiseOnChangeValue(parent, e);		
 		}
 
 		#endregion

@@ -134,7 +134,7 @@ namespace Dalvafen.FormDesigner
 				// its properties are valid, otherwise Control.Enabled answers.
 				if(ocx != null && PropsValid())
 				{
-					return (System.Boolean)ocx.Enabled;
+					return ocx.Enabled;
 					
 				}
 				return base.Enabled;
@@ -267,7 +267,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionFocusColor", AxHost.ActiveXInvokeKind.PropertyGet);
 				// The cast only restates the interface's colour type as uint; no bits are changed,
 				// so the number read is exactly the OLE value the control holds.
-				return (uint)ocx.CaptionFocusColor;
+				return ocx.CaptionFocusColor;
 			}
 			set
 			{
@@ -314,7 +314,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("FocusColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.FocusColor;
+				return ocx.FocusColor;
 			}
 			set
 			{
@@ -340,7 +340,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("FocusBorder", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FocusBorder= (xZipNLib.FocusBorder)value;
+				ocx.FocusBorder= value;
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LightColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.LightColor;
+				return ocx.LightColor;
 			}
 			set
 			{
@@ -450,7 +450,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("ShadowColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.ShadowColor;
+				return ocx.ShadowColor;
 			}
 			set
 			{
@@ -495,7 +495,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InputAreaColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.InputAreaColor;
+				return ocx.InputAreaColor;
 			}
 			set
 			{
@@ -539,7 +539,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("BorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.BorderColor;
+				return ocx.BorderColor;
 			}
 			set
 			{
@@ -566,7 +566,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("BorderStyle", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BorderStyle= (xZipNLib.BorderStyle)value;
+				ocx.BorderStyle= value;
 			}
 		}
 
@@ -587,7 +587,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("AlignmentH", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.AlignmentH= (xZipNLib.AlignmentH)value;
+				ocx.AlignmentH= value;
 			}
 		}
 
@@ -606,7 +606,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("AlignmentV", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.AlignmentV= (xZipNLib.AlignmentV)value;
+				ocx.AlignmentV= value;
 			}
 		}
 
@@ -644,7 +644,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("FixedColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.FixedColor;
+				return ocx.FixedColor;
 			}
 			set
 			{
@@ -671,7 +671,7 @@ namespace Dalvafen.FormDesigner
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Pitch", AxHost.ActiveXInvokeKind.PropertySet);
 
-				ocx.Pitch = (System.Int16)value;
+				ocx.Pitch = value;
 			}
 		}
 
@@ -687,7 +687,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("BlankCharacter", AxHost.ActiveXInvokeKind.PropertyGet);
 				// The control's blank character is returned as a string; the cast restates the
 				// interface type and changes nothing.
-				return (System.String)ocx.BlankCharacter;
+				return ocx.BlankCharacter;
 			}
 			set
 			{
@@ -731,7 +731,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InputAreaBorderColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.InputAreaBorderColor;
+				return ocx.InputAreaBorderColor;
 			}
 			set
 			{
@@ -755,7 +755,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InputAreaBorder", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.InputAreaBorder= (xZipNLib.InputAreaBorder)value;
+				ocx.InputAreaBorder= value;
 			}
 		}
 
@@ -771,7 +771,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InputString", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Returns the control's input string; like _Text, no copy is held on the wrapper,
 				// so the value always comes from the control.
-				return (System.String)ocx.InputString;
+				return ocx.InputString;
 			}
 			set
 			{
@@ -795,7 +795,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InputAreaStyle", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.InputAreaStyle= (xZipNLib.InputAreaStyle)value;
+				ocx.InputAreaStyle= value;
 			}
 		}
 
@@ -816,7 +816,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.MousePointer= (xZipNLib.MousePointer)value;
+				ocx.MousePointer= value;
 			}
 		}
 
@@ -832,7 +832,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Caption", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Caption text is passed straight through in both directions, with no base
 				// fallback.
-				return (System.String)ocx.Caption;
+				return ocx.Caption;
 			}
 			set
 			{
@@ -856,7 +856,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionAlignmentH", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionAlignmentH= (xZipNLib.CaptionAlignmentH)value;
+				ocx.CaptionAlignmentH= value;
 			}
 		}
 
@@ -875,7 +875,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionPosition", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionPosition= (xZipNLib.CaptionPosition)value;
+				ocx.CaptionPosition= value;
 			}
 		}
 
@@ -934,7 +934,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.CaptionColor;
+				return ocx.CaptionColor;
 			}
 			set
 			{
@@ -958,7 +958,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionAlignmentV", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionAlignmentV= (xZipNLib.CaptionAlignmentV)value;
+				ocx.CaptionAlignmentV= value;
 			}
 		}
 
@@ -1004,7 +1004,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("BorderWidth", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BorderWidth = (System.Int16)value;
+				ocx.BorderWidth = value;
 			}
 		}
 
@@ -1023,7 +1023,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InnerBorderWidth", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.InnerBorderWidth = (System.Int16)value;
+				ocx.InnerBorderWidth = value;
 			}
 		}
 
@@ -1042,7 +1042,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OuterBorderWidth", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.OuterBorderWidth = (System.Int16)value;
+				ocx.OuterBorderWidth = value;
 			}
 		}
 
@@ -1062,7 +1062,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionFocusBorder", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionFocusBorder= (xZipNLib.CaptionFocusBorder)value;
+				ocx.CaptionFocusBorder= value;
 			}
 		}
 
@@ -1101,7 +1101,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionDisabledColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.CaptionDisabledColor;
+				return ocx.CaptionDisabledColor;
 			}
 			set
 			{
@@ -1144,7 +1144,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("DisabledColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.DisabledColor;
+				return ocx.DisabledColor;
 			}
 			set
 			{
@@ -1165,7 +1165,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("SelTextAtGotFocus", AxHost.ActiveXInvokeKind.PropertyGet);
 				// The cast to Boolean restates the interface's type; the value comes from the
 				// control each time.
-				return (System.Boolean)ocx.SelTextAtGotFocus;
+				return ocx.SelTextAtGotFocus;
 			}
 			set
 			{
@@ -1189,7 +1189,7 @@ namespace Dalvafen.FormDesigner
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Font3D", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Font3D= (xZipNLib.Font3D)value;
+				ocx.Font3D= value;
 			}
 		}
 
@@ -1205,7 +1205,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("TreatEnterAsTab", AxHost.ActiveXInvokeKind.PropertyGet);
 				// TreatEnterAsTab is a plain flag on the control; the wrapper neither stores it
 				// nor acts on it, so any key handling follows from the control.
-				return (System.Boolean)ocx.TreatEnterAsTab;
+				return ocx.TreatEnterAsTab;
 			}
 			set
 			{
@@ -1224,7 +1224,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LostFocusAtFullInput", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Boolean)ocx.LostFocusAtFullInput;
+				return ocx.LostFocusAtFullInput;
 			}
 			set
 			{
@@ -1245,12 +1245,12 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("TabAction", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Tab action is read as the control's enum; the cast matches the declared return
 				// type.
-				return (xZipNLib.TabAction)ocx.TabAction;
+				return ocx.TabAction;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("TabAction", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TabAction = (xZipNLib.TabAction)value;
+				ocx.TabAction = value;
 			}
 		}
 
@@ -1264,12 +1264,12 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InputFormat", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (xZipNLib.InputFormat)ocx.InputFormat;
+				return ocx.InputFormat;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("InputFormat", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.InputFormat = (xZipNLib.InputFormat)value;
+				ocx.InputFormat = value;
 			}
 		}
 
@@ -1307,7 +1307,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionPointedColor", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (uint)ocx.CaptionPointedColor;
+				return ocx.CaptionPointedColor;
 			}
 			set
 			{
@@ -1328,12 +1328,12 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LostFocusAtHorzArrow", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Horizontal and vertical arrow settings share the LostFocusAtArrow enum, so the
 				// same values apply to both properties.
-				return (xZipNLib.LostFocusAtArrow)ocx.LostFocusAtHorzArrow;
+				return ocx.LostFocusAtHorzArrow;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LostFocusAtHorzArrow", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.LostFocusAtHorzArrow = (xZipNLib.LostFocusAtArrow)value;
+				ocx.LostFocusAtHorzArrow = value;
 			}
 		}
 
@@ -1349,12 +1349,12 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LostFocusAtVertArrow", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Vertical counterpart of LostFocusAtHorzArrow on DispId 41, with the same enum
 				// type.
-				return (xZipNLib.LostFocusAtArrow)ocx.LostFocusAtVertArrow;
+				return ocx.LostFocusAtVertArrow;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LostFocusAtVertArrow", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.LostFocusAtVertArrow = (xZipNLib.LostFocusAtArrow)value;
+				ocx.LostFocusAtVertArrow = value;
 			}
 		}
 
@@ -1370,7 +1370,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionSize", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Caption size is a 16-bit value read from the control; the cast restates the
 				// interface type.
-				return (System.Int16)ocx.CaptionSize;
+				return ocx.CaptionSize;
 			}
 			set
 			{
@@ -1390,12 +1390,12 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LostFocusCause", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Unlike its neighbours, this property carries no Bindable attribute, so it is not
 				// offered for data binding; reading and writing still go to the control.
-				return (xZipNLib.LostFocusCause)ocx.LostFocusCause;
+				return ocx.LostFocusCause;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("LostFocusCause", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.LostFocusCause = (xZipNLib.LostFocusCause)value;
+				ocx.LostFocusCause = value;
 			}
 		}
 
@@ -1413,7 +1413,7 @@ namespace Dalvafen.FormDesigner
 				// Read-only: the control's window handle as a 32-bit integer. There is no setter,
 				// and the Browsable false attribute keeps it out of the property grid; DispId -515
 				// is the standard window-handle DispId.
-				return (System.Int32)ocx.hWnd;
+				return ocx.hWnd;
 			}
 		}
 
@@ -1429,7 +1429,7 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("Locked", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Locked is a flag held by the control; reading it before the control exists
 				// throws InvalidActiveXStateException.
-				return (System.Boolean)ocx.Locked;
+				return ocx.Locked;
 			}
 			set
 			{
@@ -1448,7 +1448,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("KillClickFocus", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Boolean)ocx.KillClickFocus;
+				return ocx.KillClickFocus;
 			}
 			set
 			{
@@ -1467,7 +1467,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionAccelerator", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Boolean)ocx.CaptionAccelerator;
+				return ocx.CaptionAccelerator;
 			}
 			set
 			{
@@ -1486,7 +1486,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionMultiLine", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Boolean)ocx.CaptionMultiLine;
+				return ocx.CaptionMultiLine;
 			}
 			set
 			{
@@ -1507,12 +1507,12 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionDirection", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Caption direction is the control's enum, passed through unchanged in both
 				// directions.
-				return (xZipNLib.CaptionDirection)ocx.CaptionDirection;
+				return ocx.CaptionDirection;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CaptionDirection", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionDirection = (xZipNLib.CaptionDirection)value;
+				ocx.CaptionDirection = value;
 			}
 		}
 
@@ -1526,7 +1526,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("EditFunction", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Boolean)ocx.EditFunction;
+				return ocx.EditFunction;
 			}
 			set
 			{
@@ -1545,7 +1545,7 @@ namespace Dalvafen.FormDesigner
 			get
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CausesFocusMovement", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Boolean)ocx.CausesFocusMovement;
+				return ocx.CausesFocusMovement;
 			}
 			set
 			{
@@ -1566,12 +1566,12 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OLEDragMode", AxHost.ActiveXInvokeKind.PropertyGet);
 				// OLE drag mode decides, inside the control, how drags start; the OLEStartDrag and
 				// related events reach the wrapper through the RaiseOn methods below.
-				return (xZipNLib.OLEDragMode)ocx.OLEDragMode;
+				return ocx.OLEDragMode;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OLEDragMode", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.OLEDragMode = (xZipNLib.OLEDragMode)value;
+				ocx.OLEDragMode = value;
 			}
 		}
 
@@ -1587,12 +1587,12 @@ namespace Dalvafen.FormDesigner
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertyGet);
 				// OLE drop mode is the control's enum; drops on the control surface as OLEDragOver
 				// and OLEDragDrop on the wrapper.
-				return (xZipNLib.OLEDropMode)ocx.OLEDropMode;
+				return ocx.OLEDropMode;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.OLEDropMode = (xZipNLib.OLEDropMode)value;
+				ocx.OLEDropMode = value;
 			}
 		}
 
@@ -1607,12 +1607,12 @@ namespace Dalvafen.FormDesigner
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CancelKey", AxHost.ActiveXInvokeKind.PropertyGet);
 				// Cancel key is the control's enum, passed straight through.
-				return (xZipNLib.CancelKey)ocx.CancelKey;
+				return ocx.CancelKey;
 			}
 			set
 			{
 				if(ocx == null) throw new AxHost.InvalidActiveXStateException("CancelKey", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CancelKey = (xZipNLib.CancelKey)value;
+				ocx.CancelKey = value;
 			}
 		}
 
@@ -1703,7 +1703,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if(ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_MenuSeparator", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (System.Boolean)ocx.get_MenuSeparator(index);
+			return ocx.get_MenuSeparator(index);
 		} 
 
 		// DISPID_SETMENUHIDDEN: 
@@ -1724,7 +1724,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if(ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_MenuHidden", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (System.Boolean)ocx.get_MenuHidden(index);
+			return ocx.get_MenuHidden(index);
 		} 
 
 		// DISPID_SETMENUENABLED: 
@@ -1746,7 +1746,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if(ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_MenuEnabled", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (System.Boolean)ocx.get_MenuEnabled(index);
+			return ocx.get_MenuEnabled(index);
 		} 
 
 		// DISPID_SETMENUCAPTION: 
@@ -1766,7 +1766,7 @@ namespace Dalvafen.FormDesigner
 		{
 			if(ocx == null)
 				throw new AxHost.InvalidActiveXStateException("get_MenuCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (System.String)ocx.get_MenuCaption(index);
+			return ocx.get_MenuCaption(index);
 		} 
 
 		// DISPID_OLEDRAG: 

@@ -305,7 +305,7 @@ namespace Dalvafen.FormDesigner
                 // GetFontFromIFont, so each read can return a newly built Font rather than a
                 // cached one.
                 if( (ocx != null) && this.PropsValid())
-                    return GetFontFromIFont((stdole.StdFont)ocx.Font);
+                    return GetFontFromIFont(ocx.Font);
                 else
                     return base.Font;
             }
@@ -2087,7 +2087,7 @@ namespace Dalvafen.FormDesigner
                 if (ocx == null)
                     throw new AxHost.InvalidActiveXStateException("CaptionFont", AxHost.ActiveXInvokeKind.PropertyGet);
                 // The COM object is cast to StdFont before GetFontFromIFont converts it.
-                return GetFontFromIFont((stdole.StdFont)ocx.CaptionFont);
+                return GetFontFromIFont(ocx.CaptionFont);
             }
 			
             // Converts the managed Font to a COM font before assigning.

@@ -20,7 +20,7 @@ namespace FD4netVS
 			lblMessage.AutoSize = true;
 			lblMessage.Text = "ファイルを変換しています。しばらくお待ちください。";
 			Controls.Add(lblMessage);
-			Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
 			// as wide as the whole message needs in the font that is found for it
 			ClientSize = new System.Drawing.Size(lblMessage.Right + lblMessage.Left, 65);
 			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

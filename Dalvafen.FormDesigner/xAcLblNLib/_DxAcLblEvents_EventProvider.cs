@@ -45,7 +45,7 @@ namespace xAcLblNLib
             // The connection point found here is the one every sink helper is later advised on and
             // unadvised from.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             // A new list per Init means helpers from an earlier, released connection are never
             // mixed with those of the new one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

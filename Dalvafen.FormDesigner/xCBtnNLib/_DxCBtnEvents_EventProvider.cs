@@ -52,12 +52,12 @@ namespace xCBtnNLib
 			// The GUID built from this 16-byte array is the interface identifier passed to
 			// FindConnectionPoint. The container returns the connection point for the outgoing
 			// interface with that identifier.
-			System.Guid tmpEventsGuid = new System.Guid(new byte[] {(byte)34, (byte)191, (byte)61, (byte)50, (byte)114, (byte)147, (byte)220, (byte)74, (byte)128, (byte)255, (byte)10, (byte)186, (byte)20, (byte)165, (byte)246, (byte)148});
+			System.Guid tmpEventsGuid = new System.Guid(new byte[] { 34, 191, 61, 50, 114, 147, 220, 74, 128, 255, 10, 186, 20, 165, 246, 148 });
 			// A failing HRESULT from the container surfaces as an exception here, before either
 			// field is assigned. m_ConnectionPoint then stays null, and the next subscription
 			// calls Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventsGuid, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			// The list is created only after the connection point has been obtained, so a newly
 			// held connection always starts with an empty list.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace xCheckNLib
 {
-	[TypeLibType((short) 4096), ComImport, InterfaceType((short) 2), Guid("88ADE115-CDCB-40A6-B368-54A43B90D24C")]
+	[TypeLibType(4096), ComImport, InterfaceType(2), Guid("88ADE115-CDCB-40A6-B368-54A43B90D24C")]
 	public interface _DxCheckEvents
 	{
 		[DispId(-600)]

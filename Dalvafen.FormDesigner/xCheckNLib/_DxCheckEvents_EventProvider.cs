@@ -62,14 +62,14 @@ internal sealed partial class _DxCheckEvents_EventProvider : _DxCheckEvents_Even
        // The GUID names the outgoing event interface whose connection point is requested, and it
        // is built from a fixed 16-byte array. Every advise and unadvise in this class goes through
        // the connection point found for this one ID.
-       System.Guid tempGUID = new System.Guid(new byte[]{(byte)21, (byte)225, (byte)173, (byte)136, (byte)203, (byte)205, (byte)166, (byte)64, (byte)179, (byte)104, (byte)84, (byte)164, (byte)59, (byte)144, (byte)210, (byte)76});
+       System.Guid tempGUID = new System.Guid(new byte[]{ 21, 225, 173, 136, 203, 205, 166, 64, 179, 104, 84, 164, 59, 144, 210, 76 });
           // The connection point comes back through the out parameter. If the container does not
           // offer it, the interop call throws and the assignments below never run, so both fields
           // stay null and the calling add fails without adding a helper.
           m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
        // The connection point stored here is used by every Advise, every Unadvise and the final
        // ReleaseComObject, until the last removal sets it back to null.
-       m_ConnectionPoint = (UCOMIConnectionPoint)tempConnectionPoint;
+       m_ConnectionPoint = tempConnectionPoint;
        // The list is created only here and only after the lookup succeeded, so a failed lookup
        // leaves the list null as well.
        m_aEventSinkHelpers = new System.Collections.ArrayList();

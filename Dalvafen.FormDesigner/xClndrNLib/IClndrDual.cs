@@ -5,7 +5,7 @@ namespace xClndrNLib
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-[ComImport, TypeLibType((short)4160), Guid("EC485074-D34F-427C-8F0F-E3A3527DA2D0")]
+[ComImport, TypeLibType(4160), Guid("EC485074-D34F-427C-8F0F-E3A3527DA2D0")]
 public interface IClndrDual
 {
     [DispId(-515)]
@@ -174,11 +174,11 @@ public interface IClndrDual
     bool CaptionMultiLine { get; set; }
     [MethodImpl(MethodImplOptions.InternalCall), DispId(79)]
     void OLEDrag();
-    [MethodImpl(MethodImplOptions.InternalCall), DispId(80), TypeLibFunc((short)64)]
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(80), TypeLibFunc(64)]
     void SetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string MenuCaption, [In] bool Enabled, [In] bool Hidden, [In] bool Separator);
-    [MethodImpl(MethodImplOptions.InternalCall), DispId(81), TypeLibFunc((short)64)]
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(81), TypeLibFunc(64)]
     void GetMenuItem([In] short Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
-    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(82)]
+    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(82)]
     void GetPpgStatus([In] ref int lpStatus);
     [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(83)]
     [return: MarshalAs(UnmanagedType.BStr)]

@@ -28,7 +28,7 @@ namespace xClndrNLib
 			// takes it by ref.
 			Guid _DxClndrEvents = new Guid(new byte[]{0x72,0x50,0x48,0xEC,0x4F,0xD3,0x7C,0x42,0x8F,0x0F,0xE3,0xA3,0x52,0x7D,0xA2,0xD0});
 			m_ConnectionPointContainer.FindConnectionPoint(ref _DxClndrEvents, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			// A new list is created here because the remove path sets m_aEventSinkHelpers to null
 			// together with the connection point.
 			m_aEventSinkHelpers = new ArrayList();

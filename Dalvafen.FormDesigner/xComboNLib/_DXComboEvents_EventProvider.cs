@@ -33,7 +33,7 @@ namespace xComboNLib
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
 			// The cast is an identity conversion, since the out value is already typed
 			// UCOMIConnectionPoint.
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			// A new list is made every time Init runs, because the last remove sets this field to
 			// null along with the connection point.
 			m_aEventSinkHelpers = new ArrayList();

@@ -41,7 +41,7 @@ namespace xComboNLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A9673F45-D33D-47FD-913F-34C9E2AFC96A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DXComboEvents {
         
@@ -69,7 +69,7 @@ namespace xComboNLib {
         void KeyPress(ref short KeyAscii);
         
         [System.Runtime.InteropServices.DispIdAttribute(-601)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         void DblClick();
         
         /// <summary>

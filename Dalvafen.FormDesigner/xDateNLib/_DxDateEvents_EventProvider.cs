@@ -34,7 +34,7 @@ namespace xDateNLib
 			// A failing HRESULT from the lookup comes back as an exception before either field is
 			// assigned, so m_ConnectionPoint stays null and the next add_ call runs Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+			m_ConnectionPoint = tmp;
 			// A fresh list is created on every Init; any list from an earlier connection was set
 			// to null when its last helper was removed.
 			m_aEventSinkHelpers = new ArrayList();

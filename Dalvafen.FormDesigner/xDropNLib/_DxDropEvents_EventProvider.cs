@@ -32,10 +32,10 @@ namespace xDropNLib
 		  System.Runtime.InteropServices.UCOMIConnectionPoint pCP;
 		  // These sixteen bytes form the interface ID that FindConnectionPoint is asked for, laid
 		  // out in the order the Guid(byte[]) constructor expects.
-		  System.Guid g = new System.Guid(new byte[] { 0x32, 0x35, 0x24, (byte)0xf1, (byte)0xc0, (byte)0x9f, (byte)0x88, 0x44, (byte)0x88, (byte)0xda, (byte)0xd8, (byte)0xd6, 0x54, 0x12, 0x54, (byte)0xec } );
+		  System.Guid g = new System.Guid(new byte[] { 0x32, 0x35, 0x24, 0xf1, 0xc0, 0x9f, 0x88, 0x44, 0x88, 0xda, 0xd8, 0xd6, 0x54, 0x12, 0x54, 0xec } );
 		  m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
 		  // The result is kept in the field that every add and remove method uses afterwards.
-		  m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pCP;
+		  m_ConnectionPoint = pCP;
 		  // A new list replaces any earlier one, which the last remove sets to null.
 		  m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -3,8 +3,8 @@ namespace xFieldNLib {
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4112)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
     [System.Runtime.InteropServices.GuidAttribute("2ACCDB71-BA62-44DF-BD6F-25BBA0DD5182")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DxField {
@@ -482,17 +482,17 @@ namespace xFieldNLib {
         void Refresh();
         
         [System.Runtime.InteropServices.DispIdAttribute(66)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         void SetMenuItem(short Index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string MenuCaption, bool Enabled, bool Hidden, bool Separator);
         
         [System.Runtime.InteropServices.DispIdAttribute(67)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         void GetMenuItem(short Index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string lpsMenuCaption, ref bool lpbEnabled, ref bool lpbHidden, ref bool lpbSeparator);
         
         [System.Runtime.InteropServices.DispIdAttribute(68)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         void GetPpgStatus(ref int lpStatus);
         

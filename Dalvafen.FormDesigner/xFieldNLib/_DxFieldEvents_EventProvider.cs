@@ -20,9 +20,9 @@ internal sealed partial class _DxFieldEvents_EventProvider : _DxFieldEvents_Even
             System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
             // The sixteen bytes are laid out as System.Guid's byte-array constructor expects, and
             // they select which of the container's connection points is requested.
-            System.Guid g = new System.Guid(new byte[] {(byte)(0x72),(byte)(0xdb),(byte)(0xcc),(byte)(0x2a),(byte)(0x62),(byte)(0xba),(byte)(0xdf),(byte)(0x44),(byte)(0xbd),(byte)(0x6f),(byte)(0x25),(byte)(0xbb),(byte)(0xa0),(byte)(0xdd),(byte)(0x51),(byte)(0x82)});
+            System.Guid g = new System.Guid(new byte[] { 0x72, 0xdb, 0xcc, 0x2a, 0x62, 0xba, 0xdf, 0x44, 0xbd, 0x6f, 0x25, 0xbb, 0xa0, 0xdd, 0x51, 0x82 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // A new list is needed each time because the last successful remove_ sets the list to
             // null together with the connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

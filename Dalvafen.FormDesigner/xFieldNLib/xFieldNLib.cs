@@ -93,15 +93,15 @@ namespace xFieldNLib {
 		fdf3d_WithEdge,
 	}
 
-	[ComImport, Guid("2ACCDB74-BA62-44DF-BD6F-25BBA0DD5182"), TypeLibType((short) 4160)]
+	[ComImport, Guid("2ACCDB74-BA62-44DF-BD6F-25BBA0DD5182"), TypeLibType(4160)]
 	public interface IFieldDual {
 		[DispId(-550)]
 		void Refresh();
-		[DispId(66), TypeLibFunc((short) 0x40)]
+		[DispId(66), TypeLibFunc(0x40)]
 		void SetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string MenuCaption, [In] bool Enabled, [In] bool Hidden, [In] bool Separator);
-		[DispId(67), TypeLibFunc((short) 0x40)]
+		[DispId(67), TypeLibFunc(0x40)]
 		void GetMenuItem([In] short Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
-		[DispId(68), TypeLibFunc((short) 0x40)]
+		[DispId(68), TypeLibFunc(0x40)]
 		void GetPpgStatus([In] ref int lpStatus);
 		[DispId(69)]
 		void OLEDrag();

@@ -45,11 +45,11 @@ internal sealed partial class _DxFmtLEvents_EventProvider : _DxFmtLEvents_Event,
    /// </summary>
    private void Init() {
       UCOMIConnectionPoint pportCP = null;
-      Guid eventId = new Guid(new Byte[] { (Byte)210, (Byte)224, (Byte)181, (Byte)170, (Byte)160, (Byte)11, (Byte)158, (Byte)69, (Byte)135, (Byte)127, (Byte)45, (Byte)172, (Byte)130, (Byte)134, (Byte)107, (Byte)140 });
+      Guid eventId = new Guid(new Byte[] { 210, 224, 181, 170, 160, 11, 158, 69, 135, 127, 45, 172, 130, 134, 107, 140 });
       // The GUID is passed by ref as the COM signature requires, and the point comes back through
       // the out parameter.
       this.m_ConnectionPointContainer.FindConnectionPoint(ref eventId, out pportCP);
-      this.m_ConnectionPoint = (UCOMIConnectionPoint)pportCP;
+      this.m_ConnectionPoint = pportCP;
       // The list is created only here, so it always pairs with a freshly found connection point.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
    }

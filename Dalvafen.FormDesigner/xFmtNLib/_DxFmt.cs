@@ -2,7 +2,7 @@
 
 namespace xFmtNLib
 {
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4112)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4112)]
     [System.Runtime.InteropServices.GuidAttribute("3B2D5AC1-3F77-4D4A-8643-C04FC767853F")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
@@ -877,17 +877,17 @@ namespace xFmtNLib
         void OLEDrag();
         
         [System.Runtime.InteropServices.DispIdAttribute(73)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetMenuItem(short Index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string MenuCaption, bool Enabled, bool Hidden, bool Separator);
         
         [System.Runtime.InteropServices.DispIdAttribute(74)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetMenuItem(short Index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string lpsMenuCaption, ref bool lpbEnabled, ref bool lpbHidden, ref bool lpbSeparator);
         
         [System.Runtime.InteropServices.DispIdAttribute(75)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((short)(64))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetPpgStatus(ref int lpStatus);
 

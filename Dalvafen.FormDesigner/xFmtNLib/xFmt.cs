@@ -758,7 +758,7 @@ namespace xFmtNLib
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("3B2D5AC4-3F77-4D4A-8643-C04FC767853F")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IFmtDual
     {
 
@@ -770,15 +770,15 @@ namespace xFmtNLib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OLEDrag();
         [global::System.Runtime.InteropServices.DispId(73)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(64)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetMenuItem([global::System.Runtime.InteropServices.In]short Index, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]string MenuCaption, [global::System.Runtime.InteropServices.In]bool Enabled, [global::System.Runtime.InteropServices.In]bool Hidden, [global::System.Runtime.InteropServices.In]bool Separator);
         [global::System.Runtime.InteropServices.DispId(74)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(64)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetMenuItem([global::System.Runtime.InteropServices.In]short Index, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]ref string lpsMenuCaption, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out]ref bool lpbEnabled, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out]ref bool lpbHidden, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out]ref bool lpbSeparator);
         [global::System.Runtime.InteropServices.DispId(75)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(64)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetPpgStatus([global::System.Runtime.InteropServices.In]ref int lpStatus);
         [global::System.Runtime.InteropServices.DispId(77)]

@@ -70,7 +70,7 @@ namespace xLViewNLib
             // that triggered Init; m_ConnectionPoint is then still null, so the next add_ tries
             // Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref MyGUID, out TempConnectionPoint);
-            m_ConnectionPoint = (UCOMIConnectionPoint )TempConnectionPoint;
+            m_ConnectionPoint = TempConnectionPoint;
             // A fresh list is created each time Init runs, which only happens while
             // m_ConnectionPoint is null, so helpers from an earlier subscription cycle are never
             // mixed with new ones.

@@ -35,10 +35,10 @@ namespace xLabelNLib {
       // Identifier of the event interface that the container is asked to supply a connection point
       // for.
       Guid iid = new Guid(new byte[]{130,191,112,83,163,238,146,64,140,181,124,151,206,13,67,36});
-      ((UCOMIConnectionPointContainer)m_ConnectionPointContainer).FindConnectionPoint(ref iid, out tempCP);
+      m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempCP);
       // FindConnectionPoint returns the point through the out parameter. It is kept for every
       // later Advise and Unadvise call.
-      this.m_ConnectionPoint = (UCOMIConnectionPoint)tempCP;
+      this.m_ConnectionPoint = tempCP;
       this.m_aEventSinkHelpers = new ArrayList();
     }
     /// <summary>

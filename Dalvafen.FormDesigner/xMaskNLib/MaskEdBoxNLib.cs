@@ -119,18 +119,18 @@ namespace xMaskNLib
 		fdim_Alpha
 	}
 
-	[TypeLibType((short) 4160), Guid("99966AC4-5BC8-4D11-B17C-FE55403B1980"), ComImport]
+	[TypeLibType(4160), Guid("99966AC4-5BC8-4D11-B17C-FE55403B1980"), ComImport]
 	public interface IMaskDual
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(58)]
 		void SelectAll([In, Optional, MarshalAs(UnmanagedType.Struct)] object Cancel);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(59)]
 		void OLEDrag();
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(60), TypeLibFunc((short) 64)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(60), TypeLibFunc(64)]
 		void SetMenuItem([In] short Index, [In, MarshalAs(UnmanagedType.BStr)] string MenuCaption, [In] bool Enabled, [In] bool Hidden, [In] bool Separator);
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(61), TypeLibFunc((short) 64)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(61), TypeLibFunc(64)]
 		void GetMenuItem([In] short Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, [In, Out] ref bool lpbEnabled, [In, Out] ref bool lpbHidden, [In, Out] ref bool lpbSeparator);
-		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(62), TypeLibFunc((short) 64)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(62), TypeLibFunc(64)]
 		void GetPpgStatus([In, Out, MarshalAs(UnmanagedType.I4)] ref int lpStatus);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(64)]
 		bool get_MenuEnabled([In] short Index);

@@ -7,7 +7,7 @@ namespace xMaskNLib
 {
 	#pragma warning disable 1591
 
-	[ComImport, Guid("99966AC1-5BC8-4D11-B17C-FE55403B1980"), InterfaceType((short)2), TypeLibType((short)4112)]
+	[ComImport, Guid("99966AC1-5BC8-4D11-B17C-FE55403B1980"), InterfaceType(2), TypeLibType(4112)]
 	public interface _DxMask
 	{
 		[DispId(-501), ComAliasName("stdole.OLE_COLOR")]
@@ -590,13 +590,13 @@ namespace xMaskNLib
 		[DispId(59), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void OLEDrag();
 
-		[DispId(60), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+		[DispId(60), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
 		void SetMenuItem(short Index, [MarshalAs(UnmanagedType.BStr)] string MenuCaption, bool Enabled, bool Hidden, bool Separator);
 
-		[DispId(61), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+		[DispId(61), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
 		void GetMenuItem(short Index, [MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, ref bool lpbEnabled, ref bool lpbHidden, ref bool lpbSeparator);
 
-		[TypeLibFunc((short)0x40), DispId(62), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[TypeLibFunc(0x40), DispId(62), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void GetPpgStatus(ref int lpStatus);
 
 		[DispId(63), IndexerName("MenuCaption")]

@@ -68,7 +68,7 @@ namespace xMaskNLib {
             // The container returns the matching connection point in pCP; the cast on the next
             // line only assigns the same reference to the typed field.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The new connection point gets a fresh, empty list, so its cookies are never mixed
             // with cookies from an earlier connection point, whose list was dropped when that
             // connection point was released.

@@ -8,7 +8,7 @@ namespace xOptionNLib
     [ComImport]
     [Guid("7124C3F2-B163-4231-BC76-8014E9A71186")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(0x1000)]
     public interface _DxOptionEvents
     {
         [DispId(-600)]

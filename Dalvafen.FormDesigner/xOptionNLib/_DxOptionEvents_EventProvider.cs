@@ -80,7 +80,7 @@ namespace xOptionNLib {
             // Storing the connection point is what marks the provider as initialised, because the
             // add methods test only this field.
             m_ConnectionPoint =
-                ((global::System.Runtime.InteropServices.UCOMIConnectionPoint)(tmpConnectionPoint));
+                tmpConnectionPoint;
             // A fresh list on every Init, so helpers from before the last release never mix with
             // new ones.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();

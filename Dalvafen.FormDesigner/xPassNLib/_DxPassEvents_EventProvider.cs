@@ -59,7 +59,7 @@ internal sealed partial class _DxPassEvents_EventProvider : _DxPassEvents_Event,
             // exception. m_ConnectionPoint then stays null and no list is created, so the next add
             // tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // Created only after the lookup succeeded, so a failed lookup leaves both fields null
             // together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

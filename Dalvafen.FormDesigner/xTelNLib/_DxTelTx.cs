@@ -688,7 +688,7 @@ namespace xTelNLib
         bool ConverNumber();
         
         [System.Runtime.InteropServices.DispIdAttribute(56)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetMenuItem(
                         short Index, 
@@ -698,7 +698,7 @@ namespace xTelNLib
                         bool Separator);
         
         [System.Runtime.InteropServices.DispIdAttribute(57)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetMenuItem(
                         short Index, 
@@ -708,7 +708,7 @@ namespace xTelNLib
                         ref bool lpbSeparator);
         
         [System.Runtime.InteropServices.DispIdAttribute(58)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetPpgStatus(ref int lpStatus);
         

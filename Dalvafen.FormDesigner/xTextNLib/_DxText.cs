@@ -7,7 +7,7 @@ namespace xTextNLib
 	/// <summary>
 	/// _DxText のクラス メタデータ
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1010), Guid("7F11ED81-882D-4ED8-A1B2-E149DE36F7B0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[ComImport, TypeLibType(0x1010), Guid("7F11ED81-882D-4ED8-A1B2-E149DE36F7B0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DxText
 	{
 		[DispId(-501), ComAliasName("stdole.OLE_COLOR")]
@@ -724,10 +724,10 @@ namespace xTextNLib
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(74)]
 		void OLEDrag();
 
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(75), TypeLibFunc(((short)0x40))]
+		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(75), TypeLibFunc(0x40)]
 		void SetMenuItem(short Index, [MarshalAs(UnmanagedType.BStr)] string MenuCaption, bool Enabled, bool Hidden, bool Separator);
 		
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(76), TypeLibFunc(((short)0x40))]
+		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(76), TypeLibFunc(0x40)]
 		void GetMenuItem(short Index, [MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, ref bool lpbEnabled, ref bool lpbHidden, ref bool lpbSeparator);
 
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), SpecialName, DispId(77)]
@@ -751,7 +751,7 @@ namespace xTextNLib
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), SpecialName, DispId(80)]
 		void set_MenuSeparator(short Index, bool p1);
 
-		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(81), TypeLibFunc(((short)0x40))]
+		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(81), TypeLibFunc(0x40)]
 		void GetPpgStatus(ref int lpStatus);
 
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-552)]

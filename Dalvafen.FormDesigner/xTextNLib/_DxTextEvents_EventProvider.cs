@@ -32,7 +32,7 @@ internal sealed partial class _DxTextEvents_EventProvider : _DxTextEvents_Event,
 		// m_ConnectionPoint and the list keep their old values and the exception leaves the
 		// calling add accessor after its finally releases the lock.
 		m_ConnectionPointContainer.FindConnectionPoint(ref guid, out aComConnectionPoint);
-		m_ConnectionPoint = (UCOMIConnectionPoint)aComConnectionPoint;
+		m_ConnectionPoint = aComConnectionPoint;
 		// A new list each time the connection point is looked up again, so helpers tied to a
 		// released connection point are never mixed with the new one.
 		m_aEventSinkHelpers = new ArrayList();

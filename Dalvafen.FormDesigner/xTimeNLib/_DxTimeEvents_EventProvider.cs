@@ -70,7 +70,7 @@ namespace xTimeNLib
       // afterwards.
       m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid, out tmpConnectionPoint);
             
-      m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint) tmpConnectionPoint;
+      m_ConnectionPoint = tmpConnectionPoint;
       // A fresh list is created on every Init. This pairs with the remove methods nulling the list
       // together with the connection point, so sinks from a released connection are never mixed
       // with those of a new one.

@@ -58,7 +58,7 @@ namespace xTlBarNLib {
                         61,
                         239});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpIConnectionPoint);
-            m_ConnectionPoint = ((global::System.Runtime.InteropServices.UCOMIConnectionPoint)(tmpIConnectionPoint));
+            m_ConnectionPoint = tmpIConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         

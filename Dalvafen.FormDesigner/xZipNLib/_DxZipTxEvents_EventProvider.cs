@@ -53,7 +53,7 @@ namespace xZipNLib
             // lookup throws, neither field is assigned, so m_ConnectionPoint stays null and the
             // next add_ call tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out ConnectionPoint);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) ConnectionPoint;
+            this.m_ConnectionPoint = ConnectionPoint;
             // A new list on every Init means subscriptions from before a full release are never
             // carried over; they were all unadvised by then.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -237,7 +237,7 @@ namespace yDateNLib
 												160, 213, 97, 155, 185, 94, 63, 151});
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventGuid,
 				out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			// A new empty list each time Init runs, so a list nulled by the last removal is
 			// replaced before any add_ stores a sink in it.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

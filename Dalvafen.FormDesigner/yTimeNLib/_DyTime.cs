@@ -6,7 +6,7 @@ namespace yTimeNLib {
     
     [GuidAttribute("3010B2C1-3026-4714-B5DF-AB60C87F2390")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4112)))]
+    [TypeLibTypeAttribute(4112)]
     [ComImport()]
     public interface _DyTime {
         
@@ -821,17 +821,17 @@ namespace yTimeNLib {
         }
         
         [DispIdAttribute(75)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetMenuItem(short Index, [MarshalAs(UnmanagedType.BStr)] ref string lpsMenuCaption, ref bool lpbEnabled, ref bool lpbHidden, ref bool lpbSeparator);
         
         [DispIdAttribute(76)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetMenuItem(short Index, [MarshalAs(UnmanagedType.BStr)] string lpsMenuCaption, bool bEnabled, bool bHidden, bool bSeparator);
         
         [DispIdAttribute(77)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetPpgStatus(ref int lpStatus);
         
