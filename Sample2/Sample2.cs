@@ -708,9 +708,9 @@ namespace Sample2
             if (this.cntItems > VISIBLE_ITEM_MAX)
             {
                 this.VScroll1.Minimum = 0;
-                // The maximum is the first index of the last full page. With 12 entries it is 7,
-                // and a value of 7 shows entries 7 to 11.
-                this.VScroll1.Maximum = this.cntItems - VISIBLE_ITEM_MAX;
+                // The user can scroll up to Maximum - LargeChange + 1, which is set to the first index
+                // of the last full page. With 12 entries it is 7, and a value of 7 shows entries 7 to 11.
+                this.VScroll1.Maximum = this.cntItems - VISIBLE_ITEM_MAX + this.VScroll1.LargeChange - 1;
             }
             else
             {
@@ -765,9 +765,9 @@ namespace Sample2
             // 家計簿明細を描画する
             for (int wLoop = 0; wLoop <= VISIBLE_ITEM_MAX-1; wLoop++)
             {
-                // This is false only when fewer than five entries exist, because the scroll
-                // maximum keeps value plus four below cntItems. Rows past the last entry are not
-                // cleared and keep whatever they held.
+                // This is false only when fewer than five entries exist, because the highest value
+                // the user can scroll to keeps value plus four below cntItems. Rows past the last
+                // entry are not cleared and keep whatever they held.
                 if (wNow < this.cntItems)
                 {
                     this.AxxDate[wLoop].Value = this.lstItems[wNow].EnterDate;
